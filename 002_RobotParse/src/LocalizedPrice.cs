@@ -1,0 +1,41 @@
+/*
+ * Holds the localized selling price block for one variant, which Variation.localized_price refers
+ * to, with the same four string fields as the other localized classes.
+ */
+namespace RobotParse
+{
+    public class LocalizedPrice
+    {
+        private string _localized_value;
+        public string localized_value
+        {
+            get { return _localized_value; }
+            set { _localized_value = value; }
+        }
+
+        private string _table_id;
+        public string table_id
+        {
+            get { return _table_id; }
+            set { _table_id = value; }
+        }
+
+        /// <summary>
+        /// Symbol and code are stored separately; nothing here ties one to the other or checks
+        /// either of them.
+        /// </summary>
+        private string _symbol;
+        public string symbol
+        {
+            get { return _symbol; }
+            set { _symbol = value; }
+        }
+
+        private string _currency_code;
+        public string currency_code
+        {
+            get { return _currency_code; }
+            set { _currency_code = value; }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+/*
+ * Holds a price amount with its currency symbol, currency code and table id as plain settable
+ * properties without checks.
+ */
+namespace RobotPublish
+{
+    public class LocalizedPrice
+    {
+        /// <summary>
+        /// Defaults to 0, so a price that was never set reads as costing nothing.
+        /// </summary>
+        private double _localized_value = 0;
+        private string _table_id;
+        private string _symbol;
+        private string _currency_code;
+        public double localized_value { get => _localized_value; set => _localized_value = value; }
+        public string table_id { get => _table_id; set => _table_id = value; }
+        public string symbol { get => _symbol; set => _symbol = value; }
+        public string currency_code { get => _currency_code; set => _currency_code = value; }
+    }
+}
