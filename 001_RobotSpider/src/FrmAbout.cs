@@ -18,7 +18,7 @@ namespace RobotSpider
             InitializeComponent();
 
             //为窗体添加阴影效果     
-            SetClassLong(this.Handle, GCL_STYLE, GetClassLong(this.Handle, GCL_STYLE) | CS_DropSHADOW);
+            try { SetClassLong(this.Handle, GCL_STYLE, GetClassLong(this.Handle, GCL_STYLE) | CS_DropSHADOW); } catch (TypeLoadException) { }
             // Mouse handlers and label text are set in Load, after the handle and child controls
             // exist.
             this.Load += new EventHandler(FrmAbout_Load);
@@ -41,15 +41,13 @@ namespace RobotSpider
         void groupPanel1_MouseDown(object sender, MouseEventArgs e)
         {
             //移动窗体
-            ReleaseCapture();
-            SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
+            try { ReleaseCapture(); SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0); } catch (TypeLoadException) { }
         }
 
         private void FrmAbout_MouseDown(object sender, MouseEventArgs e)
         {
             //移动窗体
-            ReleaseCapture();
-            SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
+            try { ReleaseCapture(); SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0); } catch (TypeLoadException) { }
         }
 
       

@@ -10,11 +10,8 @@ using System.Collections.Generic;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
-using RobotBLL.Plugin.BLL;
 using RobotBLL.Plugin.EF;
-using RobotBLL.Plugin.Edit;
 using System.ComponentModel;
-using RobotCommon.Plugin;
 
 namespace RobotSpider
 {

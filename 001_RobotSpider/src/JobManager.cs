@@ -101,6 +101,7 @@ namespace RobotSpider
                 if (oldjobDetail != null)
                 {
                     SetJob(oldjobDetail, job);
+                    _scheduler.AddJob(oldjobDetail, true, true);
                     var oldTrigger = _scheduler.GetTrigger(trigger.Key);
                     if (oldTrigger == null)
                     {

@@ -94,7 +94,7 @@ namespace RobotParse
         {
             if (_hashTable == null || !_hashTable.ContainsKey(taskName))
             {
-                _hashTable = new Hashtable();
+                _hashTable = _hashTable ?? new Hashtable();
                 _hashTable.Add(taskName, new Dictionary<string, Content>());
             }
 

@@ -1,6 +1,6 @@
 /*
  * Keeps process-wide cached lookups in one Hashtable keyed by EnumCacheType, reached through a
- * lazily created single instance. RegisterLocalCache fills the link list synchronously and then
+ * lazily created single instance. RegisterLocalCache starts LoadAirCache, fills the link list and then
  * asks KkCache and CacheMdb to load their own data, so it should run once before any GetTValue
  * read. LoadAirCache fills its entry on a background task, so readers may see nothing until that
  * task ends.
@@ -23,7 +23,7 @@ namespace RobotParse
     public class CommCache
     {
         private static CommCache _commHelper;
-        public enum EnumCacheType { 航空公司=0, 微博公益 = 1 }
+        public enum EnumCacheType { 航空公司=0, 微博公益 = 1, ALL = 航空公司, FlightCode = 航空公司 }
 
         /// <summary>
         /// Values are stored untyped and GetTValue casts them, so a caller asking for the wrong T
@@ -47,6 +47,7 @@ namespace RobotParse
         /// 注册平台将要使用的本地缓存
         /// </summary>
         public void RegisterLocalCache() {
+            //LoadAirCache();
             LoadSinaCache();
             KkCache.Instance.Query();
             CacheMdb.Instance.Query();

@@ -5,9 +5,7 @@
  * null. Query must run before Insert, because Insert chooses between INSERT and UPDATE by looking
  * in the dictionary, not in the table.
  */
-using Model.RobotLib;
 using RobotCommon;
-using RobotModel.Source;
 using RobotWb.JobInfo;
 using System;
 using System.Collections.Generic;

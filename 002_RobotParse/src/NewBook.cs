@@ -170,7 +170,7 @@ namespace RobotParse
                 // The greedy prefix jumps to the last slash, so for a URL ending in /abc.html the
                 // group c is "abc" and c1 is "a"; both come out empty when no dot follows the last
                 // slash segment.
-                m = Regex.Match(urlFir, @"(?i).*/(?<c>(?<c1>\w).*?)\.");
+                m = Regex.Match(urlFir, @"(?i).*/(?<c>(?<c1>\w)[^/]*?)\.[^/]*$");
                 BookLettersid = m.Success ? m.Groups["c1"].Value.Trim() : "";//自动获取首字母
                 BookEng = m.Success ? m.Groups["c"].Value.Trim() : "";//自动获取汉语拼音
                 //变更界面章节匹配

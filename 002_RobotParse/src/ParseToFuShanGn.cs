@@ -22,7 +22,7 @@ namespace RobotParse
         private HttpHelper _helper;
         private ConcurrentDictionary<string, AirBusan> _dicResult;
         private ConcurrentQueue<UrlBegin> _stackUrls;
-        private readonly CancellationTokenSource _cts = new CancellationTokenSource();
+        private CancellationTokenSource _cts = new CancellationTokenSource();
         private ConcurrentDictionary<string, int> _dicRepeat;
         private TimerConfig _timer;
 
@@ -53,6 +53,7 @@ namespace RobotParse
             }
             _index = 0;
             _config = config;
+            _cts = new CancellationTokenSource();
             _helper = new HttpHelper();
             _dicResult = new ConcurrentDictionary<string, AirBusan>();
             _stackUrls = new ConcurrentQueue<UrlBegin>();

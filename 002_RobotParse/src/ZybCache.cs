@@ -182,7 +182,7 @@ namespace RobotParse
            if (!_isCheck) return false;
            // A blank type, or one not in the map, falls back to "3"; for example, Type "math"
            // mapped to "7" gives "7", while Type "" gives "3".
-           var typeid = string.IsNullOrWhiteSpace(o.Type) ? "3" :(_dicType.ContainsKey(o.Type)? _dicType[o.Type.Trim()]:"3");
+           var typeid = string.IsNullOrWhiteSpace(o.Type) ? "3" :(_dicType.ContainsKey(o.Type.Trim())? _dicType[o.Type.Trim()]:"3");
            // The placeholders {0} to {7} are filled with ? for OleDb, or with @p0 to @p7 for
            // MySQL, matching the names ExecuteInsert assigns.
            const string sql = @"Insert into zybang(title,content,asked,type,typeid,askedtime,goodanswer,otheranswer)
@@ -190,7 +190,7 @@ namespace RobotParse
            var values = new object[] { ToText(o.Title), ToText(o.Content), ToText(o.Asked),
                                              ToText(o.Type), typeid, ToText(o.AskedTime), ToText(o.GoodAnswer), ToText(o.OtherAnswer) };
            // A blank title is rejected before any connection is opened.
-           if (string.IsNullOrWhiteSpace(o.Title.Trim())) return false;
+           if (string.IsNullOrWhiteSpace(o.Title)) return false;
            int count=0;
            switch(RobotCommon.AppUtil.Instance.SelectDbType)
            {

@@ -7,13 +7,10 @@
  * share the same object and a log writer over the log box.
  */
 using RobotCommon;
-using RobotCommon.Utils;
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using RobotCommon.Tools;
 using System.Threading.Tasks;
-using RobotCommon.Enums;
 
 namespace RobotPublish
 {

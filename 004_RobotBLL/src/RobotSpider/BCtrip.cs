@@ -43,7 +43,7 @@ namespace RobotSpider
                 db.ctrip.Attach(o);
                 // An id above zero marks a stored row, so every column is written back; zero or
                 // below inserts it as a new row.
-                db.Entry(o).State = o.id > 0 ? System.Data.EntityState.Modified : System.Data.EntityState.Added;
+                db.Entry(o).State = o.id > 0 ? System.Data.Entity.EntityState.Modified : System.Data.Entity.EntityState.Added;
                 db.SaveChanges();
             }
             return o;

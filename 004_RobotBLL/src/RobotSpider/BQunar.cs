@@ -45,7 +45,7 @@ namespace RobotSpider
                 db.qunar.Attach(o);
                 // Records with id zero or below are inserted. Otherwise the whole row is
                 // overwritten with this object's values.
-                db.Entry(o).State = o.id > 0 ? System.Data.EntityState.Modified : System.Data.EntityState.Added;
+                db.Entry(o).State = o.id > 0 ? System.Data.Entity.EntityState.Modified : System.Data.Entity.EntityState.Added;
                 db.SaveChanges();
             }
             return o;

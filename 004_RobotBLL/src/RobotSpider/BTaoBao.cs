@@ -1,7 +1,7 @@
 namespace RobotSpider
 {
     using System.Collections.Generic;
-    using System.Data;
+    using System.Data.Entity;
     using System.Linq;
     using RobotBLL.Plugin.EF;
 

@@ -100,7 +100,7 @@ namespace RobotSpider
                 setSql.Append(change.Name).Append(" = {" + parameters.Count + "}");
                 if ((change.PropertyType == typeof(string)) || (change.PropertyType == typeof(DateTime)) || (change.PropertyType == typeof(DateTime?)) || change.PropertyType == typeof(bool?) || change.PropertyType == typeof(bool))
                 {
-                    parameters.Add("'" + change.GetValue(entity, null).ToString().Replace("\'", "char(39)") + "'");
+                    parameters.Add("'" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(change.GetValue(entity, null).ToString()) + "'");
                 }
                 else
                 {
@@ -147,7 +147,7 @@ namespace RobotSpider
             var tType = entity.GetType();
 
             var pis = tType.GetProperties().Where(i =>
-             i.PropertyType != typeof(EntityKey)
+             i.PropertyType != typeof(System.Data.Entity.Core.EntityKey)
              && i.PropertyType != typeof(EntityState)
              && i.Name != "IsValid"
              && i.GetValue(entity, null) != null && !i.PropertyType.IsEnum && (i.PropertyType.IsValueType || i.PropertyType == typeof(string))).ToArray();
@@ -180,7 +180,7 @@ namespace RobotSpider
                     insertVal.Append("{" + parameters.Count + "}");
                 }
                 if (val is string)
-                    val = val.ToString().Replace("\'", "char(39)");
+                    val = MySql.Data.MySqlClient.MySqlHelper.EscapeString(val.ToString());
                 parameters.Add(val);
             }
             insertSql.Append(") Values (");

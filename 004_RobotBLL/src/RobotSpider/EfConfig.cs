@@ -42,7 +42,7 @@ namespace RobotSpider
                     DictConnect(sectionName);
                     var connect = _dicConnect[sectionName];
                     EfConnectionStringModle(modelConfig[0], modelConfig[1], connect.Server, connect.DbSource, connect.Uid,
-                        connect.Password);
+                        connect.Password, connect.Options);
                 }
             }
             catch (Exception ex)
@@ -57,6 +57,7 @@ namespace RobotSpider
             internal string DbSource;
             internal string Uid;
             internal string Password;
+            internal string Options;
         }
 
 
@@ -85,10 +86,11 @@ namespace RobotSpider
             var str = Commutil.MysqlConnection;
             // The keys must appear in this order, each ending with ';'. For example,
             // "server=h;uid=u;pwd=p;database=d;" matches, but without the final ';' the database
-            // value does not match. Values cannot contain ';'.
+            // value does not match. Values cannot contain ';'. What follows database (charset and
+            // the like) is passed on as it stands.
             var reg =
                 new Regex(
-                    @"(?i)(server|data\s+source)=(?<server>.*?);.*?(uid|user\s+id)=(?<uid>.*?);.*?(pwd|password)=(?<pwd>.*?);.*?(database|initial\s+catalog)=(?<db>.*?);");
+                    @"(?i)(server|data\s+source)=(?<server>.*?);.*?(uid|user\s+id)=(?<uid>.*?);.*?(pwd|password)=(?<pwd>.*?);.*?(database|initial\s+catalog)=(?<db>.*?);(?<options>.*)");
             var mtc = reg.Match(str);
             if (!mtc.Success)
                 throw new ArgumentException("EF传入的数据连接字符格式错误,未匹配成功");
@@ -97,20 +99,21 @@ namespace RobotSpider
                 Server = mtc.Groups["server"].Value,
                 DbSource = mtc.Groups["db"].Value,
                 Uid = mtc.Groups["uid"].Value,
-                Password = mtc.Groups["pwd"].Value
+                Password = mtc.Groups["pwd"].Value,
+                Options = mtc.Groups["options"].Value
             };
             _dicConnect.Add(sectionName, connect);
         }
 
         private void EfConnectionStringModle(string entityName, string modelName, string dBserver, string dBsource,
-            string id, string password)
+            string id, string password, string options)
         {
             // The first entry for an entity name wins. Later duplicates are ignored.
             if (_dicConnetion.ContainsKey(entityName)) return;
             var connString = "metadata=res://*/" + modelName + ".csdl|res://*/" + modelName + ".ssdl|res://*/" +
                              modelName +
                              ".msl;provider=MySql.Data.MySqlClient;provider connection string='server=" + dBserver
-                             + ";database=" + dBsource + ";user id=" + id + ";password=" + password + "'";
+                             + ";database=" + dBsource + ";user id=" + id + ";password=" + password + ";" + options + "'";
             _dicConnetion.Add(entityName, connString);
         }
 

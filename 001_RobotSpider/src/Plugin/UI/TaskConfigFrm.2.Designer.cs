@@ -1087,6 +1087,180 @@ namespace RobotSpider.Plugin.UI
             this.superTabControlPanel11.Controls.Add(this.labelX65);
             this.superTabControlPanel11.Controls.Add(this.numTopRating);
             this.superTabControlPanel11.Controls.Add(this.labelX66);
+            this.superTabControlPanel11.Controls.Add(this.labelX72);
+            this.superTabControlPanel11.Controls.Add(this.rbBrush1);
+            this.superTabControlPanel11.Controls.Add(this.rbBrush2);
+            this.superTabControlPanel11.Controls.Add(this.labelX60);
+            this.superTabControlPanel11.Controls.Add(this.ckBrushSave);
+            this.superTabControlPanel11.Controls.Add(this.ckBrushBuy);
+            this.superTabControlPanel11.Controls.Add(this.chIsSaveProduct);
+            this.superTabControlPanel11.Controls.Add(this.ckIsRating);
+            this.superTabControlPanel11.Controls.Add(this.ckIsOwnThing);
+            this.superTabControlPanel11.Controls.Add(this.line5);
+            this.superTabControlPanel11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.superTabControlPanel11.Location = new System.Drawing.Point(101, 0);
+            this.superTabControlPanel11.Name = "superTabControlPanel11";
+            this.superTabControlPanel11.Size = new System.Drawing.Size(698, 281);
+            this.superTabControlPanel11.TabIndex = 0;
+            this.superTabControlPanel11.TabItem = this.superTabItem8;
+            // 
+            // labelX72
+            // 
+            this.labelX72.AutoSize = true;
+            this.labelX72.Location = new System.Drawing.Point(11, 8);
+            this.labelX72.Name = "labelX72";
+            this.labelX72.Size = new System.Drawing.Size(56, 18);
+            this.labelX72.TabIndex = 0;
+            this.labelX72.Text = "刷单类型";
+            // 
+            // rbBrush1
+            // 
+            this.rbBrush1.AutoSize = true;
+            this.rbBrush1.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
+            this.rbBrush1.Location = new System.Drawing.Point(97, 8);
+            this.rbBrush1.Name = "rbBrush1";
+            this.rbBrush1.Size = new System.Drawing.Size(76, 18);
+            this.rbBrush1.TabIndex = 1;
+            this.rbBrush1.Text = "单品刷单";
+            // 
+            // rbBrush2
+            // 
+            this.rbBrush2.AutoSize = true;
+            this.rbBrush2.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
+            this.rbBrush2.Location = new System.Drawing.Point(175, 8);
+            this.rbBrush2.Name = "rbBrush2";
+            this.rbBrush2.Size = new System.Drawing.Size(76, 18);
+            this.rbBrush2.TabIndex = 2;
+            this.rbBrush2.Text = "店铺刷单";
+            // 
+            // labelX60
+            // 
+            this.labelX60.AutoSize = true;
+            this.labelX60.Location = new System.Drawing.Point(11, 34);
+            this.labelX60.Name = "labelX60";
+            this.labelX60.Size = new System.Drawing.Size(56, 18);
+            this.labelX60.TabIndex = 3;
+            this.labelX60.Text = "刷单选项";
+            // 
+            // ckBrushSave
+            // 
+            this.ckBrushSave.AutoSize = true;
+            this.ckBrushSave.Location = new System.Drawing.Point(97, 34);
+            this.ckBrushSave.Name = "ckBrushSave";
+            this.ckBrushSave.Size = new System.Drawing.Size(76, 18);
+            this.ckBrushSave.TabIndex = 4;
+            this.ckBrushSave.Text = "保存数据";
+            // 
+            // ckBrushBuy
+            // 
+            this.ckBrushBuy.AutoSize = true;
+            this.ckBrushBuy.Location = new System.Drawing.Point(185, 34);
+            this.ckBrushBuy.Name = "ckBrushBuy";
+            this.ckBrushBuy.Size = new System.Drawing.Size(76, 18);
+            this.ckBrushBuy.TabIndex = 5;
+            this.ckBrushBuy.Text = "购买商品";
+            // 
+            // chIsSaveProduct
+            // 
+            this.chIsSaveProduct.AutoSize = true;
+            this.chIsSaveProduct.Location = new System.Drawing.Point(273, 34);
+            this.chIsSaveProduct.Name = "chIsSaveProduct";
+            this.chIsSaveProduct.Size = new System.Drawing.Size(76, 18);
+            this.chIsSaveProduct.TabIndex = 6;
+            this.chIsSaveProduct.Text = "保存产品";
+            // 
+            // ckIsRating
+            // 
+            this.ckIsRating.AutoSize = true;
+            this.ckIsRating.Location = new System.Drawing.Point(361, 34);
+            this.ckIsRating.Name = "ckIsRating";
+            this.ckIsRating.Size = new System.Drawing.Size(76, 18);
+            this.ckIsRating.TabIndex = 7;
+            this.ckIsRating.Text = "采集评论";
+            // 
+            // ckIsOwnThing
+            // 
+            this.ckIsOwnThing.AutoSize = true;
+            this.ckIsOwnThing.Location = new System.Drawing.Point(449, 34);
+            this.ckIsOwnThing.Name = "ckIsOwnThing";
+            this.ckIsOwnThing.Size = new System.Drawing.Size(76, 18);
+            this.ckIsOwnThing.TabIndex = 8;
+            this.ckIsOwnThing.Text = "采集买家";
+            // 
+            // line5
+            // 
+            this.line5.ForeColor = System.Drawing.Color.Blue;
+            this.line5.Location = new System.Drawing.Point(-2, 60);
+            this.line5.Name = "line5";
+            this.line5.Size = new System.Drawing.Size(700, 1);
+            this.line5.TabIndex = 9;
+            // 
+            // labelX64
+            // 
+            this.labelX64.AutoSize = true;
+            this.labelX64.Location = new System.Drawing.Point(11, 70);
+            this.labelX64.Name = "labelX64";
+            this.labelX64.Size = new System.Drawing.Size(56, 18);
+            this.labelX64.TabIndex = 10;
+            this.labelX64.Text = "评论买家";
+            // 
+            // numTopRating
+            // 
+            this.numTopRating.Location = new System.Drawing.Point(97, 69);
+            this.numTopRating.MinValue = 0;
+            this.numTopRating.Name = "numTopRating";
+            this.numTopRating.Size = new System.Drawing.Size(50, 21);
+            this.numTopRating.TabIndex = 11;
+            // 
+            // labelX65
+            // 
+            this.labelX65.AutoSize = true;
+            this.labelX65.ForeColor = System.Drawing.SystemColors.AppWorkspace;
+            this.labelX65.Location = new System.Drawing.Point(153, 70);
+            this.labelX65.Name = "labelX65";
+            this.labelX65.Size = new System.Drawing.Size(92, 18);
+            this.labelX65.TabIndex = 12;
+            this.labelX65.Text = "* 取排名靠前的买家";
+            // 
+            // ckIsFollow
+            // 
+            this.ckIsFollow.AutoSize = true;
+            this.ckIsFollow.Location = new System.Drawing.Point(97, 98);
+            this.ckIsFollow.Name = "ckIsFollow";
+            this.ckIsFollow.Size = new System.Drawing.Size(76, 18);
+            this.ckIsFollow.TabIndex = 13;
+            this.ckIsFollow.Text = "关注店铺";
+            // 
+            // labelX66
+            // 
+            this.labelX66.AutoSize = true;
+            this.labelX66.Location = new System.Drawing.Point(11, 128);
+            this.labelX66.Name = "labelX66";
+            this.labelX66.Size = new System.Drawing.Size(56, 18);
+            this.labelX66.TabIndex = 14;
+            this.labelX66.Text = "浏览账号";
+            // 
+            // txtBuyAccount
+            // 
+            this.txtBuyAccount.Location = new System.Drawing.Point(97, 128);
+            this.txtBuyAccount.Multiline = true;
+            this.txtBuyAccount.Name = "txtBuyAccount";
+            this.txtBuyAccount.Size = new System.Drawing.Size(468, 100);
+            this.txtBuyAccount.TabIndex = 15;
+            // 
+            // superTabItem8
+            // 
+            this.superTabItem8.AttachedControl = this.superTabControlPanel11;
+            this.superTabItem8.GlobalItem = false;
+            this.superTabItem8.Name = "superTabItem8";
+            this.superTabItem8.Text = "刷单设置";
+            // 
+            // stBrush
+            // 
+            this.stBrush.AttachedControl = this.superTabControlPanel10;
+            this.stBrush.GlobalItem = false;
+            this.stBrush.Name = "stBrush";
+            this.stBrush.Text = "刷单";
         }
     }
 }

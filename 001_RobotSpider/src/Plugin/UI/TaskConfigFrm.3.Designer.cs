@@ -1,4 +1,3 @@
-using RobotParse.Request;
 using System.Windows.Forms;
 
 namespace RobotSpider.Plugin.UI

@@ -619,6 +619,7 @@ namespace RobotSpider.Plugin.UI
                 listBeginUrl.Nodes.Add(node);
             });
             listBeginUrl.EndUpdate();
+            config.UrlBeginsList = temp;
             SetUrlCount();
         }
 
@@ -650,6 +651,7 @@ namespace RobotSpider.Plugin.UI
             listSel.ForEach(v =>
             {
                 listBeginUrl.Nodes.Remove(v);
+                config.UrlBeginsList?.Remove(v.Tag as UrlBegin);
             });
             listBeginUrl.EndUpdate();
             SetUrlCount();
@@ -657,7 +659,6 @@ namespace RobotSpider.Plugin.UI
 
         private string _defaultFilePath = "";
         private string _defaultImgPath = "";
-        private System.ComponentModel.IContainer components = null;
 
     }
 }

@@ -1,0 +1,10 @@
+namespace RobotWb.JobInfo
+{
+    /// <summary>
+    /// 页面类型
+    /// </summary>
+    public enum EnumPageType
+    {
+        Book
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Newtonsoft.Json;
+using RobotCommon;
+using RobotPublish;
+using Xunit;
+
+namespace Robot.Tests
+{
+    public class PublishTests
+    {
+        const string Market = "http://127.0.0.1:18080";
+
+        static PublishTests()
+        {
+            try { WebStandIn.Program.Start(WebStandIn.Program.DefaultPrefix); }
+            catch (Exception) { } // already started by another test class
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "databs"));
+        }
+
+        static TaskPublish Task(string user, string shops) =>
+            new TaskPublish { UserName = user, Password = "123456", ShopNames = shops, SleepMin = 0, SleepMax = 0, PriceMin = 1.5 };
+
+        /// <summary>The merchant's listings as the marketplace reports them.</summary>
+        static List<Result1> Listings(string user)
+        {
+            var http = new HttpHelper();
+            var login = http.GetHtml(new HttpItem { URL = Market + "/api/merchant/login", Method = "POST", ContentType = "application/x-www-form-urlencoded", Postdata = "username=" + user + "&password=123456" });
+            var all = new List<Result1>();
+            for (var start = 0; ;)
+            {
+                var data = JsonConvert.DeserializeObject<WishPrice>(http.GetHtml(new HttpItem { URL = Market + "/api/merchant/products?start=" + start, Cookie = login.Cookie }).Html).data;
+                all.AddRange(data.results);
+                if (data.feed_ended == "True") return all;
+                start = data.next_offset;
+            }
+        }
+
+        [Fact]
+        public void OneShotFollowSell_ListsSourceProductsWithChangedPrice()
+        {
+            var dbg = new RichTextBoxEx();
+            ShopHelper.Instance.Publish(Task("seller01", "moonshop;starshop"), new LogHelper(dbg));
+            Assert.Equal("", dbg.Text);
+
+            var prices = Listings("seller01").ToDictionary(p => p.parent_sku, p => p.variations[0].merchant_price);
+            Assert.Equal(new Dictionary<string, double> { ["5b0001"] = 5.5, ["5b0002"] = 4.0, ["5b0003"] = 19.5, ["5b0004"] = 12.5, ["5c0001"] = 7.5 }, prices);
+        }
+
+        [Fact]
+        public void TimerRun_RepeatsUntilStopTimer()
+        {
+            var runs = 0;
+            var task = Task("seller02", "starshop");
+            var log = new LogHelper(new RichTextBoxEx());
+            TimerConfigSingle.Instanse.StartTimer(() => { Interlocked.Increment(ref runs); ShopHelper.Instance.Publish(task, log); }, 300);
+            for (var i = 0; i < 100 && runs < 2; i++) Thread.Sleep(100);
+            PublishHelper.Instance.StopTimer();
+            var stoppedAt = runs;
+            Thread.Sleep(1000);
+
+            Assert.True(stoppedAt >= 2);
+            Assert.Equal(stoppedAt, runs);
+            Assert.Equal(new[] { "5c0001" }, Listings("seller02").Select(p => p.parent_sku));
+        }
+
+        [Fact]
+        public void LinkGathering_WritesOnlyLinksPassingTheFilters()
+        {
+            var config = new UrlConfig { FillterKey = "sunnyshop", UrlType = 1, MaxUrlCount = 10, IsFillter = true, UpTime = 0, DownTime = 30, UpPrice = 1, DownPrice = 30, UpRating = 10, DownRating = 1000, Rate = 4.0 };
+            var button = new ButtonX { Enabled = false };
+            UrlLinkHelper.Instance.Interrupted = true;
+            UrlLinkHelper.Instance.Publish(config, button, new LogHelper(new RichTextBoxEx()));
+
+            Assert.Equal(new[] { Market + "/c/5a0001", Market + "/c/5a0006" }, File.ReadAllLines(Path.Combine(Application.StartupPath, @"databs\url.txt")));
+            Assert.True(button.Enabled);
+        }
+
+        [Fact]
+        public void LinkGathering_StopsWhenInterruptedIsSetFalse()
+        {
+            var config = new UrlConfig { FillterKey = "shirt", UrlType = 2, MaxUrlCount = 10 };
+            var box = new RichTextBoxEx();
+            box.TextChanged += (s, e) => UrlLinkHelper.Instance.Interrupted = false; // 任务停止 after the first page
+            UrlLinkHelper.Instance.Interrupted = true;
+            UrlLinkHelper.Instance.Publish(config, new ButtonX(), new LogHelper(box));
+
+            Assert.Equal(new[] { Market + "/c/5a0001", Market + "/c/5a0002", Market + "/c/5a0006" }, File.ReadAllLines(Path.Combine(Application.StartupPath, @"databs\url.txt")));
+        }
+
+        [Fact]
+        public void LocalImage_IsUploadedByFtpAndListedUnderImageUrl()
+        {
+            var root = Path.Combine(Path.GetTempPath(), "ftp-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(root, "img"));
+            var ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p 2121 -w -d {root} -u user -P pass") { UseShellExecute = false, RedirectStandardError = true });
+            ftp.BeginErrorReadLine();
+            try
+            {
+                for (var i = 0; i < 50; i++)
+                {
+                    try { new TcpClient("127.0.0.1", 2121).Close(); break; } catch (SocketException) { Thread.Sleep(100); }
+                }
+                var task = Task("seller03", "starshop");
+                task.IsLocalImage = true;
+                task.FtpServerIp = "127.0.0.1"; task.FtpPort = "2121"; task.FtpUserId = "user"; task.FtpPassword = "pass";
+                task.FtpRemotePath = "img"; task.ImageUrl = "http://127.0.0.1/img/";
+                ShopHelper.Instance.Publish(task, new LogHelper(new RichTextBoxEx()));
+
+                Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(Path.Combine(root, "img", "5c0001.png")).Take(4));
+                Assert.Equal("http://127.0.0.1/img/5c0001.png", Listings("seller03").Single().display_picture);
+            }
+            finally
+            {
+                ftp.Kill();
+                Directory.Delete(root, true);
+            }
+        }
+    }
+}
