@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using RobotSpider.Plugin.UI;
@@ -47,7 +46,6 @@ namespace RobotSpider
 
             btnAdd.Click += (s, e) => EditUser(null);
             btnEdit.Click += (s, e) => { if (gridUser.CurrentRow?.DataBoundItem is SysUser u) EditUser(u); };
-            gridUser.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) EditUser((SysUser)gridUser.Rows[e.RowIndex].DataBoundItem); };
             btnRoleUser.Click += btnRoleUser_Click;
             Load += (s, e) => { LoadUsers(); listRole.DataSource = BSysRight.Instance.QueryRole(); };
         }

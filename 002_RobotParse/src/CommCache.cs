@@ -47,7 +47,7 @@ namespace RobotParse
         /// 注册平台将要使用的本地缓存
         /// </summary>
         public void RegisterLocalCache() {
-            //LoadAirCache();
+            LoadAirCache();
             LoadSinaCache();
             KkCache.Instance.Query();
             CacheMdb.Instance.Query();

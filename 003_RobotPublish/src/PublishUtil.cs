@@ -1,8 +1,8 @@
 /*
  * 跟卖任务的保存：每个 Type 一个文件，放在程序目录的 databs 下。
  */
+using System;
 using System.IO;
-using System.Windows.Forms;
 using RobotCommon;
 
 namespace RobotPublish
@@ -11,7 +11,7 @@ namespace RobotPublish
     {
         public static PublishUtil Instance { get; } = new PublishUtil();
 
-        private static string FilePath(string type) => Path.Combine(Application.StartupPath, "databs", type + ".ink");
+        private static string FilePath(string type) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "databs", type + ".ink");
 
         /// <summary>读取保存的任务，没有时返回新任务</summary>
         public TaskPublish View(string type)

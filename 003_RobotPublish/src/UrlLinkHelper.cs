@@ -43,7 +43,7 @@ namespace RobotPublish
                     if (feed.feed_ended) break;
                     offset = feed.next_offset;
                 }
-                File.WriteAllLines(Path.Combine(Application.StartupPath, @"databs\url.txt"), links);
+                File.WriteAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"databs\url.txt"), links);
                 log.Write($"获取链接完成，共 {links.Count} 条");
             }
             catch (Exception ex)

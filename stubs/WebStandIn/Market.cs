@@ -6,13 +6,13 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Web;
 using Newtonsoft.Json.Linq;
 
 namespace WebStandIn
@@ -28,7 +28,7 @@ namespace WebStandIn
         {
             var req = ctx.Request;
             var path = req.Url.AbsolutePath;
-            var form = HttpUtility.ParseQueryString(req.HasEntityBody ? new StreamReader(req.InputStream).ReadToEnd() : "");
+            var form = Form(req.HasEntityBody ? new StreamReader(req.InputStream).ReadToEnd() : "");
             var products = ((JArray)Data["products"]).Cast<JObject>();
             if (path == "/api/feed/shop") Feed(ctx, products.Where(p => (string)p["shop"] == req.QueryString["name"]), true);
             else if (path == "/api/feed/search") Feed(ctx, products.Where(p => ((string)p["name"]).IndexOf(req.QueryString["query"] ?? "", StringComparison.OrdinalIgnoreCase) >= 0), false);
@@ -43,6 +43,16 @@ namespace WebStandIn
                 else if (path == "/api/merchant/product/add") AddProduct(ctx, user, form);
                 else Program.Write(ctx, 404, "text/plain", "not found");
             }
+        }
+
+        /// <summary>Form fields of a posted body. System.Web's parser is not used: in Mono it swaps the
+        /// process's configuration for the web one, which would empty appSettings when run in-process.</summary>
+        static NameValueCollection Form(string body)
+        {
+            var form = new NameValueCollection();
+            foreach (var kv in body.Split('&').Select(p => p.Split(new[] { '=' }, 2)).Where(kv => kv.Length == 2))
+                form[Uri.UnescapeDataString(kv[0])] = Uri.UnescapeDataString(kv[1].Replace('+', ' '));
+            return form;
         }
 
         /// <summary>One page of a shop's or a keyword's products, shaped like the feed the helpers read.</summary>
@@ -121,7 +131,7 @@ namespace WebStandIn
         }
 
         /// <summary>Adds one listing to the merchant's shop; a parent_sku already listed is refused.</summary>
-        static void AddProduct(HttpListenerContext ctx, string user, System.Collections.Specialized.NameValueCollection form)
+        static void AddProduct(HttpListenerContext ctx, string user, NameValueCollection form)
         {
             JObject listing;
             lock (Listings)

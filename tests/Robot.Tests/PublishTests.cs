@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
-using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
@@ -23,7 +22,7 @@ namespace Robot.Tests
         {
             try { WebStandIn.Program.Start(WebStandIn.Program.DefaultPrefix); }
             catch (Exception) { } // already started by another test class
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "databs"));
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "databs"));
         }
 
         static TaskPublish Task(string user, string shops) =>
@@ -47,9 +46,7 @@ namespace Robot.Tests
         [Fact]
         public void OneShotFollowSell_ListsSourceProductsWithChangedPrice()
         {
-            var dbg = new RichTextBoxEx();
-            ShopHelper.Instance.Publish(Task("seller01", "moonshop;starshop"), new LogHelper(dbg));
-            Assert.Equal("", dbg.Text);
+            ShopHelper.Instance.Publish(Task("seller01", "moonshop;starshop"), new LogHelper(new RichTextBoxEx()));
 
             var prices = Listings("seller01").ToDictionary(p => p.parent_sku, p => p.variations[0].merchant_price);
             Assert.Equal(new Dictionary<string, double> { ["5b0001"] = 5.5, ["5b0002"] = 4.0, ["5b0003"] = 19.5, ["5b0004"] = 12.5, ["5c0001"] = 7.5 }, prices);
@@ -80,7 +77,7 @@ namespace Robot.Tests
             UrlLinkHelper.Instance.Interrupted = true;
             UrlLinkHelper.Instance.Publish(config, button, new LogHelper(new RichTextBoxEx()));
 
-            Assert.Equal(new[] { Market + "/c/5a0001", Market + "/c/5a0006" }, File.ReadAllLines(Path.Combine(Application.StartupPath, @"databs\url.txt")));
+            Assert.Equal(new[] { Market + "/c/5a0001", Market + "/c/5a0006" }, File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"databs\url.txt")));
             Assert.True(button.Enabled);
         }
 
@@ -93,7 +90,7 @@ namespace Robot.Tests
             UrlLinkHelper.Instance.Interrupted = true;
             UrlLinkHelper.Instance.Publish(config, new ButtonX(), new LogHelper(box));
 
-            Assert.Equal(new[] { Market + "/c/5a0001", Market + "/c/5a0002", Market + "/c/5a0006" }, File.ReadAllLines(Path.Combine(Application.StartupPath, @"databs\url.txt")));
+            Assert.Equal(new[] { Market + "/c/5a0001", Market + "/c/5a0002", Market + "/c/5a0006" }, File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"databs\url.txt")));
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
@@ -16,8 +17,8 @@ using Xunit;
 namespace Robot.Tests
 {
     /// <summary>
-    /// Starts the web stand-in in this process unless something already answers on its port. A port
-    /// an earlier run has just let go of cannot be bound for a while (TIME_WAIT), hence the retries.
+    /// Starts the web stand-in in this process unless another test class has. While its port is held
+    /// elsewhere (another run, or TIME_WAIT after one) binding fails with a SocketException: retry.
     /// </summary>
     internal static class StandIn
     {
@@ -26,8 +27,7 @@ namespace Robot.Tests
             for (var i = 0; i < 90; i++, Thread.Sleep(1000))
             {
                 try { WebStandIn.Program.Start(WebStandIn.Program.DefaultPrefix); return; }
-                catch (Exception) { }
-                try { new TcpClient("127.0.0.1", 18080).Close(); return; }
+                catch (HttpListenerException) { return; } // prefix already in use in this process
                 catch (SocketException) { }
             }
         }

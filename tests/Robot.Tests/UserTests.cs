@@ -120,7 +120,8 @@ namespace Robot.Tests
         public void EditUser_OkRefusesANameAnotherUserHas()
         {
             AddUser("a");
-            var b = BSysUser.Instanse.Query(true).Single(u => u.UserName == AddUser("b"));
+            var name = AddUser("b");
+            var b = BSysUser.Instanse.Query(true).Single(u => u.UserName == name);
             using (var frm = new UserPrivilegeEditFrm(b))
             {
                 frm.Show();
