@@ -109,17 +109,14 @@ namespace RobotSpider
             var grid = _listTask;
             if (grid == null || grid.IsDisposed) return;
             var plan = run.Job.Plan;
-            if (run.Row == null || run.Row.DataGridView != grid)
-            {
-                run.Row = grid.Rows[grid.Rows.Add()];
-                run.Row.Tag = plan;
-            }
+            if (run.Row == null || run.Row.DataGridView != grid) run.Row = grid.Rows[grid.Rows.Add()];
+            run.Row.Tag = plan;
             run.Row.SetValues(run.IsRun ? RunImage : StopImage, plan.Id, plan.Task.ConfigName, run.StartTime.ToString("yyyy-MM-dd HH:mm:ss"));
             var form = (RunManage)grid.FindForm();
             var panel = form.LogTabCtrlPannel;
             if (panel == null || panel.Controls.ContainsKey(plan.GuidId)) return;
-            var fileTab = form.TabCtrlPannel.CreateTab("文件下载");
             var dataTab = form.TabCtrlPannel.CreateTab("实时数据（0）");
+            var fileTab = form.TabCtrlPannel.CreateTab("文件下载");
             fileTab.Visible = dataTab.Visible = false;
             dataTab.Name = plan.GuidId;
             dataTab.Tag = fileTab;

@@ -6,6 +6,7 @@
  * success sets the signed-in cookie WISHAUTH.
  */
 using System;
+using System.Collections.Specialized;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -13,7 +14,6 @@ using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
-using System.Web;
 
 namespace WebStandIn
 {
@@ -58,7 +58,10 @@ namespace WebStandIn
         {
             string body;
             using (var r = new StreamReader(ctx.Request.InputStream)) body = r.ReadToEnd();
-            var form = HttpUtility.ParseQueryString(body);
+            // Parsed here, not by System.Web, which in Mono swaps the process's appSettings for the web ones.
+            var form = new NameValueCollection();
+            foreach (var kv in body.Split('&').Select(p => p.Split(new[] { '=' }, 2)).Where(kv => kv.Length == 2))
+                form[Uri.UnescapeDataString(kv[0])] = Uri.UnescapeDataString(kv[1].Replace('+', ' '));
             var sid = ctx.Request.Cookies["WISHSID"];
             var codeOk = sid != null && CodeOf(sid.Value) == (form["code"] ?? "").Trim();
             var accountOk = File.ReadAllLines(Program.DataFile("accounts.txt"))

@@ -20,8 +20,7 @@ namespace Robot.Tests
 
         static PublishTests()
         {
-            try { WebStandIn.Program.Start(WebStandIn.Program.DefaultPrefix); }
-            catch (Exception) { } // already started by another test class
+            StandIn.Start();
             Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "databs"));
         }
 

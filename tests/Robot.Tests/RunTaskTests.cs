@@ -24,7 +24,7 @@ namespace Robot.Tests
     {
         public static void Start()
         {
-            for (var i = 0; i < 90; i++, Thread.Sleep(1000))
+            for (var i = 0; i < 70; i++, Thread.Sleep(1000))
             {
                 try { WebStandIn.Program.Start(WebStandIn.Program.DefaultPrefix); return; }
                 catch (HttpListenerException) { return; } // prefix already in use in this process
