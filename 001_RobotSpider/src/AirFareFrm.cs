@@ -40,6 +40,7 @@ namespace RobotSpider
 
         public AirFareFrm()
         {
+            Name = "AirFareFrm";
             Text = "机票运价";
             Size = new Size(1200, 650);
             cbLink.SelectedIndexChanged += (s, e) => cbTemplate.SelectedIndex = cbLink.SelectedIndex;

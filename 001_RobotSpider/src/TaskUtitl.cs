@@ -4,7 +4,8 @@
  * here, so a task started while RunManage is closed is shown when it opens. For RunManage's grid
  * (ListTask) each task gets a row (状态, 任务ID, 任务名称, 启动时间) whose Tag is the plan, and in
  * RunManage.LogTabCtrlPannel a log box named with the plan's GuidId; the box's Tag is the task's
- * "实时数据" tab (named GuidId), whose Tag is the task's "文件下载" tab.
+ * "实时数据" tab (named GuidId), whose Tag is the task's "文件下载" tab. Registered with JobManager
+ * once, it marks a row running or stopped when the task's job starts or ends by itself.
  */
 namespace RobotSpider
 {
@@ -18,7 +19,7 @@ namespace RobotSpider
     using System.Text;
     using System.Windows.Forms;
 
-    public class TaskUtitl
+    public class TaskUtitl : IJobExcuteStateChangedKListener
     {
         private static TaskUtitl _instance;
         private static readonly Image RunImage = StateImage(Brushes.LimeGreen), StopImage = StateImage(Brushes.Gray);
@@ -33,6 +34,11 @@ namespace RobotSpider
             public readonly StringBuilder Log = new StringBuilder();
             public DataGridViewRow Row;
             public RichTextBoxEx Box;
+        }
+
+        private TaskUtitl()
+        {
+            JobManager.Instance.RegisterLitener(this);
         }
 
         public static TaskUtitl Instance
@@ -69,7 +75,6 @@ namespace RobotSpider
                 run.IsRun = true;
                 Show(run);
             }
-            JobManager.Instance.Start();
             JobManager.Instance.Add(run.Job);
         }
 
@@ -84,6 +89,23 @@ namespace RobotSpider
                 Show(run);
             }
             JobManager.Instance.Remove(run.Job);
+        }
+
+        /// <summary>
+        /// Called on the job's thread: ToBeExcuted marks the task's current job running, WasExecuted
+        /// stopped; the row is redrawn on the UI thread.
+        /// </summary>
+        public void StateChanged(AJob job, JobExcuteStateChangedEventArgs args)
+        {
+            RunInfo run;
+            lock (_runs)
+            {
+                run = _runs.FirstOrDefault(r => r.Job == job);
+                if (run == null || args.State == EnumJobExcuteState.NoneExcuted) return;
+                run.IsRun = args.State == EnumJobExcuteState.ToBeExcuted;
+            }
+            var grid = _listTask;
+            if (grid != null && !grid.IsDisposed && grid.IsHandleCreated) grid.BeginInvoke((MethodInvoker)(() => { lock (_runs) Show(run); }));
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 /*
  * Keeps process-wide cached lookups in one Hashtable keyed by EnumCacheType, reached through a
- * lazily created single instance. RegisterLocalCache starts LoadAirCache, fills the link list and then
- * asks KkCache and CacheMdb to load their own data, so it should run once before any GetTValue
+ * lazily created single instance. RegisterLocalCache fills the link list, asks KkCache and CacheMdb to
+ * load their own data and then starts LoadAirCache, so it should run once before any GetTValue
  * read. LoadAirCache fills its entry on a background task, so readers may see nothing until that
  * task ends.
  */
@@ -47,10 +47,10 @@ namespace RobotParse
         /// 注册平台将要使用的本地缓存
         /// </summary>
         public void RegisterLocalCache() {
-            LoadAirCache();
             LoadSinaCache();
             KkCache.Instance.Query();
             CacheMdb.Instance.Query();
+            LoadAirCache();
         }
 
         /// <summary>

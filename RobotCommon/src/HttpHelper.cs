@@ -23,7 +23,6 @@ namespace RobotCommon
                 request.Accept = item.Accept;
                 request.Referer = item.Referer;
                 request.UserAgent = item.UserAgent;
-                request.AllowAutoRedirect = item.Allowautoredirect;
                 if (item.Header != null)
                     foreach (string key in item.Header.AllKeys) request.Headers[key] = item.Header[key];
                 // 请求与响应的 Cookie 都经 CookieContainer，响应设置的 Cookie 才能读到
@@ -57,7 +56,6 @@ namespace RobotCommon
                 using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
                 {
                     result.StatusCode = response.StatusCode;
-                    result.Header = response.Headers;
                     result.Cookie = string.Join("; ", response.Cookies.Cast<Cookie>().Select(c => c.Name + "=" + c.Value));
                     result.Html = reader.ReadToEnd();
                 }

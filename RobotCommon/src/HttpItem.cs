@@ -23,6 +23,5 @@ namespace RobotCommon
         public string UserAgent { get; set; }
         public WebHeaderCollection Header { get; set; } = new WebHeaderCollection();
         public ResultCookieType ResultCookieType { get; set; } = ResultCookieType.String;
-        public bool Allowautoredirect { get; set; }
     }
 }

@@ -13,6 +13,5 @@ namespace RobotCommon
         /// 响应设置的 Cookie，如 a=1; b=2
         /// </summary>
         public string Cookie { get; set; }
-        public WebHeaderCollection Header { get; set; }
     }
 }

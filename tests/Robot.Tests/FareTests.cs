@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
@@ -126,9 +127,7 @@ namespace Robot.Tests
         [Fact]
         public void Export_Taobao_WritesXlsWithRuleAndCity()
         {
-            var file = TempFile(".xls");
-            string log;
-            ExportUtil1.Export("TAOBAO", Grid("taobao", BTaoBao.Instance.Query()), file, out log);
+            var file = Export("TAOBAO", "taobao", ".xls");
             var rows = Read(file, typeof(HSSFWorkbook));
             Assert.Equal(26, rows[0].Length);
             Assert.Equal("TB-001", Cell(rows, "产品编号"));
@@ -140,9 +139,7 @@ namespace Robot.Tests
         [Fact]
         public void Export_Qunar_WritesXlsxWithRuleValues()
         {
-            var file = TempFile(".xlsx");
-            string log;
-            ExportUtil1.Export("QUNAR", Grid("qunar", BQunar.Instance.Query()), file, out log);
+            var file = Export("QUNAR", "qunar", ".xlsx");
             var rows = Read(file, typeof(XSSFWorkbook));
             Assert.Equal(46, rows[0].Length);
             Assert.Equal("导出备注", Cell(rows, "其他说明"));
@@ -154,9 +151,7 @@ namespace Robot.Tests
         [Fact]
         public void Export_Ctrip_WritesThreeFiles()
         {
-            var file = TempFile(".xlsx");
-            string log;
-            ExportUtil1.Export("CTRIP", Grid("ctrip", BCtrip.Instance.Query()), file, out log);
+            var file = Export("CTRIP", "ctrip", ".xlsx");
             var stock = Read(file.Replace(".xlsx", "-库存信息.xlsx"), typeof(XSSFWorkbook));
             var flight = Read(file.Replace(".xlsx", "-航班号管理.xlsx"), typeof(XSSFWorkbook));
             var fare = Read(file.Replace(".xlsx", "-单程私有运价.xlsx"), typeof(XSSFWorkbook));
@@ -174,19 +169,28 @@ namespace Robot.Tests
             return BQueryAir.Instance.Query(FareFixture.Air, day, day, "", "", flight, link, "", false);
         }
 
-        /// <summary>The fare screen's grid: the exported fare's row, its link table's rules in Tag.</summary>
-        private static DataGridViewX Grid(string link, object rules)
+        /// <summary>
+        /// 机票运价 as a user exports: the exported fare is queried with the link table chosen, and the
+        /// grid goes to the template as 导出 hands it on; returns the file written.
+        /// </summary>
+        private static string Export(string template, string link, string ext)
         {
-            var grid = new DataGridViewX { AllowUserToAddRows = false, BindingContext = new BindingContext() };
-            grid.DataSource = Query("ZT901", link);
-            grid.Tag = rules;
-            Assert.Equal(1, grid.Rows.Count);
-            return grid;
-        }
-
-        private static string TempFile(string ext)
-        {
-            return Path.Combine(Path.GetTempPath(), "fare-" + Guid.NewGuid().ToString("N") + ext);
+            var file = Path.Combine(Path.GetTempPath(), "fare-" + Guid.NewGuid().ToString("N") + ext);
+            using (var frm = new AirFareFrm())
+            {
+                T Field<T>(string name) => (T)typeof(AirFareFrm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                frm.Show();
+                Field<ComboBox>("cbAir").SelectedItem = FareFixture.Air;
+                Field<DateTimePicker>("dtBegin").Value = Field<DateTimePicker>("dtEnd").Value = DateTime.Parse(FareFixture.Day);
+                Field<TextBox>("txtFlightNum").Text = "ZT901";
+                Field<ComboBox>("cbLink").SelectedIndex = Array.IndexOf(new[] { "qunar", "ctrip", "taobao" }, link);
+                frm.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "查询").PerformClick();
+                var grid = Field<DataGridViewX>("dgvFare");
+                Assert.Equal(1, grid.Rows.Count);
+                string log;
+                ExportUtil1.Export(template, grid, file, out log);
+            }
+            return file;
         }
 
         /// <summary>The first sheet as text rows; the workbook must be of the given kind.</summary>

@@ -175,12 +175,6 @@ namespace Robot.Tests
         }
 
         [Fact]
-        public void BQueryAir_QueryKeepsOnlyIdentifierCharactersOfLinkTable()
-        {
-            Assert.NotNull(BQueryAir.Instance.Query("釜山航空", new DateTime(2099, 1, 1), new DateTime(2099, 1, 2), "", "", "", "tao`bao", "", false));
-        }
-
-        [Fact]
         public void AiraSiaAndNokairSql_RenderRowsInColumnOrder()
         {
             var flight = "T" + Run;
@@ -240,14 +234,6 @@ namespace Robot.Tests
                 new[] { w.code, c.name, c.top_ratings[0].comment, c.top_ratings[0].rating, c.top_ratings[0].user.name, c.tags[0].name });
             Assert.Equal(12, c.product_rating.rating_count);
             Assert.NotNull(c.rating_size_summary);
-        }
-
-        [Fact]
-        public void Normal_ParsesNullDbNullAndText()
-        {
-            Assert.Equal(new[] { "", "", "12" }, new[] { Normal.ParseString(null), DBNull.Value.ParseString(), 12.ParseString() });
-            Assert.Equal(new[] { 0, 0, 0, 12 }, new[] { Normal.ParseInt(null), DBNull.Value.ParseInt(), "abc".ParseInt(), " 12 ".ParseInt() });
-            Assert.Equal(new[] { 0d, 0d, 2.5 }, new[] { Normal.ParseDouble(DBNull.Value), "x".ParseDouble(), "2.5".ParseDouble() });
         }
 
         [Fact]

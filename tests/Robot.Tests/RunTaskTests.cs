@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -17,19 +20,22 @@ using Xunit;
 namespace Robot.Tests
 {
     /// <summary>
-    /// Starts the web stand-in in this process unless another test class has. While its port is held
-    /// elsewhere (another run, or TIME_WAIT after one) binding fails with a SocketException: retry.
+    /// Starts the web stand-in in this process, on the tests' own port (MarketUrl), unless another test
+    /// class has. While its port is held elsewhere (another run, or TIME_WAIT after one) binding fails
+    /// with a SocketException: retry, then fail rather than talk to another listener.
     /// </summary>
     internal static class StandIn
     {
         public static void Start()
         {
+            var prefix = ConfigurationManager.AppSettings["MarketUrl"] + "/";
             for (var i = 0; i < 70; i++, Thread.Sleep(1000))
             {
-                try { WebStandIn.Program.Start(WebStandIn.Program.DefaultPrefix); return; }
+                try { WebStandIn.Program.Start(prefix); return; }
                 catch (HttpListenerException) { return; } // prefix already in use in this process
                 catch (SocketException) { }
             }
+            throw new InvalidOperationException("the web stand-in cannot listen on " + prefix);
         }
     }
 
@@ -45,6 +51,7 @@ namespace Robot.Tests
         static RunTaskTests()
         {
             StandIn.Start();
+            JobManager.Instance.Start();
         }
 
         static TaskPlan Plan(params string[] routes) => new TaskPlan
@@ -72,7 +79,7 @@ namespace Robot.Tests
                     $"{l[0]}|{l[1]}|{d}|{l[2]}|{(double.Parse(l[3]) * Krw).ToString(CultureInfo.InvariantCulture)}"))
                 .OrderBy(s => s, StringComparer.Ordinal).ToList();
 
-        static void WaitFor(Func<bool> done, int seconds = 30)
+        internal static void WaitFor(Func<bool> done, int seconds = 30)
         {
             for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end;)
             {
@@ -127,6 +134,28 @@ namespace Robot.Tests
                 WaitFor(() => !Running(plan) && form.LogTabCtrlPannel.Controls[plan.GuidId].Text.Contains("任务已经被取消"));
                 Assert.False(Running(plan));
                 Assert.Contains("任务已经被取消", form.LogTabCtrlPannel.Controls[plan.GuidId].Text);
+            }
+        }
+
+        [Fact]
+        public void TaskWhoseJobEnds_TurnsGreyByItself_AndStartsAgain()
+        {
+            var plan = Plan("CJU-ULN");
+            plan.Task.ParseClass = "NoSuchParse";
+            using (var form = new RunManage())
+            {
+                form.Show();
+                TaskUtitl.Instance.Start(plan);
+                WaitFor(() => form.LogTabCtrlPannel != null && form.LogTabCtrlPannel.Controls.ContainsKey(plan.GuidId));
+                var log = form.LogTabCtrlPannel.Controls[plan.GuidId];
+                var row = ((DataGridView)form.Controls["dgvTask"]).Rows.Cast<DataGridViewRow>().Single(r => r.Tag == plan);
+                Func<int> mark = () => ((Bitmap)row.Cells[0].Value).GetPixel(6, 6).ToArgb();
+                WaitFor(() => log.Text.Contains("没有找到解析类 NoSuchParse") && mark() == Color.Gray.ToArgb());
+                Assert.Equal(Color.Gray.ToArgb(), mark());
+
+                TaskUtitl.Instance.Start(plan);
+                WaitFor(() => Regex.Matches(log.Text, "没有找到解析类").Count == 2);
+                Assert.Equal(2, Regex.Matches(log.Text, "没有找到解析类").Count);
             }
         }
 

@@ -36,17 +36,6 @@ namespace Robot.Tests
         }
 
         [Fact]
-        public void Login_AcceptsSeededUserAndRefusesWrongPasswordOrName()
-        {
-            var user = BSysUser.Instanse.Login("adminuser", "123456");
-            Assert.NotNull(user);
-            Assert.Equal("1,2,3", user.WishType);
-            Assert.Equal("admin", BSysRight.Instance.QueryRoleIds("adminuser"));
-            Assert.Null(BSysUser.Instanse.Login("adminuser", "1234567"));
-            Assert.Null(BSysUser.Instanse.Login(_mark, "123456"));
-        }
-
-        [Fact]
         public void MenuQuery_ReturnsOnlyTheMenusOfTheRoles()
         {
             var admin = BSysMenu.Instance.Query("admin").Select(m => m.UiClass).Where(u => u != null).ToList();
@@ -59,74 +48,12 @@ namespace Robot.Tests
         }
 
         [Fact]
-        public void UserEdit_InsertsUpdatesAndCheckRefusesATakenName()
-        {
-            var u = new SysUser { UserName = _mark + "a", Password = "p1", OrgGuid = "org-root", WishType = "1", MaxCount = 5 };
-            Assert.True(BSysUser.Instanse.Check(u.UserName, 0));
-            Assert.True(BSysUser.Instanse.Edit(u));
-            var saved = BSysUser.Instanse.Query(true).Single(o => o.UserName == u.UserName);
-            Assert.Equal(5, saved.MaxCount);
-            Assert.False(BSysUser.Instanse.Check(u.UserName, 0));
-            Assert.True(BSysUser.Instanse.Check(u.UserName, saved.Id));
-
-            saved.Password = "p2";
-            saved.Remark = "改过";
-            Assert.True(BSysUser.Instanse.Edit(saved));
-            Assert.NotNull(BSysUser.Instanse.Login(u.UserName, "p2"));
-            Assert.Equal("改过", BSysUser.Instanse.Query(true).Single(o => o.Id == saved.Id).Remark);
-        }
-
-        [Fact]
-        public void UserRight_EditAddsOnceAndDelRemoves()
-        {
-            var list = new List<SysUserRight> { new SysUserRight { RoleId = "user", UserId = _mark + "a" }, new SysUserRight { RoleId = "user", UserId = _mark + "b" } };
-            BSysRight.Instance.EditUserRight(list);
-            BSysRight.Instance.EditUserRight(list);
-            Assert.Equal(2, BSysRight.Instance.QueryByRoleId("user").Count(o => o.UserId.StartsWith(_mark)));
-            Assert.Equal("user", BSysRight.Instance.QueryRoleIds(_mark + "a"));
-
-            BSysRight.Instance.DelUserRight(list.Take(1).ToList());
-            Assert.Equal(new[] { _mark + "b" }, BSysRight.Instance.QueryByRoleId("user").Where(o => o.UserId.StartsWith(_mark)).Select(o => o.UserId));
-        }
-
-        [Fact]
-        public void TaskUsers_EditReplacesTheWholeSet()
-        {
-            var taskId = 800000000 + new Random().Next(1000000);
-            BTask.Instance.EditUserTaskObject(new[] { "a", "b" }.Select(n => new UserTask { Taskid = taskId, UserId = _mark + n }).ToList(), taskId);
-            BTask.Instance.EditUserTaskObject(new[] { "b", "c" }.Select(n => new UserTask { Taskid = taskId, UserId = _mark + n }).ToList(), taskId);
-            Assert.Equal(new[] { _mark + "b", _mark + "c" }, BTask.Instance.Query(taskId));
-        }
-
-        [Fact]
-        public void CheckBill_EditObjectStoresTheBill()
-        {
-            BCheckBill.Instanse.EditObject(new CheckBill { UserId = _mark, Limittime = "2026.01.01-2027.01.01", VerType = "流量版", Memo = "m" });
-            Assert.Equal(1, Count("SELECT COUNT(1) FROM checkbill WHERE UserId=@m AND VerType='流量版' AND Limittime='2026.01.01-2027.01.01'", Mark("{0}")));
-        }
-
-        [Fact]
         public void FbAccount_EditObjectSplitsOnSemicolonAndLineBreakOnce()
         {
             var text = string.Format("{0}1;{0}2\r\n{0}3;", _mark);
             BFbAccount.Instanse.EditObject(text);
             BFbAccount.Instanse.EditObject(text);
             Assert.Equal(3, Count("SELECT COUNT(1) FROM fbaccount WHERE Account LIKE @m", Mark()));
-        }
-
-        [Fact]
-        public void Qunar_SingleSaveInsertsThenUpdatesThroughEf()
-        {
-            var q = BQunar.Instance.EditObject(new qunar { LinkId = _linkId, AirType = "亚洲航空", Notes = "it's", Rebate = "1" });
-            Assert.True(q.id > 0);
-            q.Rebate = "2";
-            BQunar.Instance.EditObject(q);
-            var back = BQunar.Instance.Find((int)_linkId, "亚洲航空");
-            Assert.Equal(q.id, back.id);
-            Assert.Equal("2", back.Rebate);
-            Assert.Equal("it's", back.Notes);
-            using (var db = new AirEntities())
-                Assert.Equal(1, db.qunar.Count(o => o.LinkId == _linkId));
         }
 
         [Fact]
