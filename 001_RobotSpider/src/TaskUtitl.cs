@@ -101,7 +101,7 @@ namespace RobotSpider
             lock (_runs)
             {
                 run = _runs.FirstOrDefault(r => r.Job == job);
-                if (run == null || args.State == EnumJobExcuteState.NoneExcuted) return;
+                if (run == null) return;
                 run.IsRun = args.State == EnumJobExcuteState.ToBeExcuted;
             }
             var grid = _listTask;
