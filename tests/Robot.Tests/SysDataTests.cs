@@ -75,5 +75,41 @@ namespace Robot.Tests
                 MySQLHelper.ExecuteSql("DELETE FROM qunar WHERE LinkId=@l", new MySqlParameter("@l", _linkId + 1));
             }
         }
+
+        private List<qunar> Rules()
+        {
+            return BQunar.Instance.Query().Where(o => o.LinkId == _linkId).OrderBy(o => o.id).ToList();
+        }
+
+        [Fact]
+        public void Qunar_BatchInsertOfRowsWithOtherEmptyFields_KeepsEachValueInItsColumn()
+        {
+            BQunar.Instance.EditObject(new List<qunar>
+            {
+                new qunar { LinkId = _linkId, AirType = "釜山航空", Notes = "备注" },
+                new qunar { LinkId = _linkId, AirType = "釜山航空", Rebate = "3" }
+            });
+            var rows = Rules();
+            Assert.Equal(new[] { "备注", null }, rows.Select(o => o.Notes));
+            Assert.Equal(new[] { null, "3" }, rows.Select(o => o.Rebate));
+        }
+
+        [Fact]
+        public void Qunar_BulkUpdateOfNamedFields_WritesEachRowsValuesAndNull()
+        {
+            BQunar.Instance.EditObject(new[] { 0, 1 }.Select(i => new qunar { LinkId = _linkId, AirType = "釜山航空", Notes = "n", Rebate = "3" }).ToList());
+            BQunar.Instance.BulkUpdate(Rules().Select((o, i) => new qunar { id = o.id, Notes = "O'Neil " + i }), "Notes", "Rebate");
+            var rows = Rules();
+            Assert.Equal(new[] { "O'Neil 0", "O'Neil 1" }, rows.Select(o => o.Notes));
+            Assert.All(rows, o => Assert.Null(o.Rebate));
+        }
+
+        [Fact]
+        public void Qunar_BulkInsertOfARowAlreadyStored_Throws()
+        {
+            BQunar.Instance.EditObject(new List<qunar> { new qunar { LinkId = _linkId, AirType = "釜山航空" } });
+            Assert.ThrowsAny<Exception>(() => BQunar.Instance.BulkInsert(Rules()));
+            Assert.Single(Rules());
+        }
     }
 }

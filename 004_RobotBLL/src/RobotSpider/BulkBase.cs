@@ -55,6 +55,7 @@ namespace RobotSpider
             catch (Exception ex)
             {
                 LogUtil.Write(ex.Message, "BulkBase.DataPageProcess");
+                throw;
             }
         }
         #endregion
@@ -98,7 +99,11 @@ namespace RobotSpider
                     setSql.Append(", ");
                 }
                 setSql.Append(change.Name).Append(" = {" + parameters.Count + "}");
-                if ((change.PropertyType == typeof(string)) || (change.PropertyType == typeof(DateTime)) || (change.PropertyType == typeof(DateTime?)) || change.PropertyType == typeof(bool?) || change.PropertyType == typeof(bool))
+                if (change.GetValue(entity, null) == null)
+                {
+                    parameters.Add("NULL");
+                }
+                else if ((change.PropertyType == typeof(string)) || (change.PropertyType == typeof(DateTime)) || (change.PropertyType == typeof(DateTime?)) || change.PropertyType == typeof(bool?) || change.PropertyType == typeof(bool))
                 {
                     parameters.Add("'" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(change.GetValue(entity, null).ToString()) + "'");
                 }
@@ -224,6 +229,8 @@ namespace RobotSpider
                     {
                         var sql = CreateUpdateSql(i, fieldParams);
                         sqlstr.AppendFormat(sql.Item1, sql.Item2);
+                        // Each statement closes its id list with the entity's own id.
+                        sqlstr.Append(i.GetType().GetProperty("id").GetValue(i, null)).Append(");");
                     });
                     break;
                 case SqlType.Update1:
@@ -278,24 +285,29 @@ namespace RobotSpider
         }
 
         /// <summary>
-        /// 合并为一条多行Insert语句
+        /// 合并为多行Insert语句：列相同的相邻行合为一条
         /// </summary>
         private string CreateBulkInsertSql(IEnumerable<TEntity> list)
         {
             const string valuesTag = ") Values (";
             var sqlstr = new StringBuilder();
+            string columns = null;
             foreach (var entity in list)
             {
                 var sql = CreateInsertSql(entity);
                 var statement = string.Format(sql.Item1, sql.Item2);
                 statement = statement.Substring(0, statement.Length - 1);
-                if (sqlstr.Length == 0)
+                var index = statement.IndexOf(valuesTag, StringComparison.Ordinal) + ") Values".Length;
+                // A row whose column list differs (other fields left null) starts a statement of
+                // its own, so its values never fall under another row's columns.
+                if (sqlstr.Length == 0 || statement.Substring(0, index) != columns)
                 {
+                    if (sqlstr.Length > 0) sqlstr.Append(";");
+                    columns = statement.Substring(0, index);
                     sqlstr.Append(statement);
                 }
                 else
                 {
-                    var index = statement.IndexOf(valuesTag, StringComparison.Ordinal) + ") Values".Length;
                     sqlstr.Append(",").Append(statement.Substring(index));
                 }
             }
