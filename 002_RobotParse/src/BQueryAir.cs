@@ -58,8 +58,8 @@ namespace RobotParse
                      // dep_time gets :00 inserted at position 6, so 08:30 becomes 08:30:00. For an
                      // arr_time like 23:10+1, the part before + becomes 23:10:00 and the part
                      // after it, 1, becomes the day gap; without a + the gap is empty. The
-                     // displayed price is rounded up to a ten: 123 gives 123+10-3 = 130. The
-                     // unrounded value is kept in the next column.
+                     // displayed price is rounded up to a ten: 123 gives 123+(10-3)%10 = 130, and
+                     // 120 stays 120. The unrounded value is kept in the next column.
                      sql =
                         @"SELECT a.id,b.id,b.LinkId,IF(ISNULL(b.LinkId),'未编辑','已编辑')AS 是否编辑,trip_type AS 航程类型,
                                         setoff AS 出发机场三字码,arrivals AS 到达机场三字码,
@@ -67,7 +67,7 @@ namespace RobotParse
                                         INSERT(dep_time,6,0,':00') AS 起飞时间,
                                         SUBSTRING_INDEX(INSERT(arr_time,6,0,':00'),'+',1) AS 到达时间,
                                         SUBSTRING_INDEX(IF(arr_time LIKE '%+%',arr_time,''),'+',-1) AS 间隔天数,
-                                        (CONVERT(low_price,SIGNED)+10-CONVERT(low_price,SIGNED)%10) AS 该航班含税最低票价,
+                                        (CONVERT(low_price,SIGNED)+(10-CONVERT(low_price,SIGNED)%10)%10) AS 该航班含税最低票价,
                                         low_price AS 实际该航班含税最低票价,seats AS 剩余座位数,
                                         seats AS 实际剩余座位数,entry_time AS 录入时间 FROM airasia a
                                    LEFT JOIN {5} b ON a.id = b.LinkId
@@ -89,7 +89,7 @@ namespace RobotParse
                                         INSERT(INSERT(dep_time,3,0,':'),6,0,':00') AS 起飞时间,
                                         SUBSTRING_INDEX(INSERT(INSERT(arr_time,3,0,':'),6,0,':00'),'+',1) AS 到达时间,
                                         SUBSTRING_INDEX(IF(arr_time LIKE '%+%',arr_time,''),'+',-1) AS 间隔天数,
-                                        (CONVERT(low_price,SIGNED)+10-CONVERT(low_price,SIGNED)%10) AS 该航班含税最低票价,
+                                        (CONVERT(low_price,SIGNED)+(10-CONVERT(low_price,SIGNED)%10)%10) AS 该航班含税最低票价,
                                         low_price AS 实际该航班含税最低票价,seats AS 剩余座位数,
                                         seats AS 实际剩余座位数,entry_time AS 录入时间 FROM airbusan a
                                     LEFT JOIN {5} b ON a.id = b.LinkId
@@ -109,7 +109,7 @@ namespace RobotParse
                                         INSERT(dep_time,6,0,':00') AS 起飞时间,
                                         SUBSTRING_INDEX(INSERT(arr_time,6,0,':00'),'+',1) AS 到达时间,
                                         SUBSTRING_INDEX(IF(arr_time LIKE '%+%',arr_time,''),'+',-1) AS 间隔天数,
-                                        (CONVERT(low_price,SIGNED)+10-CONVERT(low_price,SIGNED)%10) AS 该航班含税最低票价,
+                                        (CONVERT(low_price,SIGNED)+(10-CONVERT(low_price,SIGNED)%10)%10) AS 该航班含税最低票价,
                                         low_price AS 实际该航班含税最低票价,seats AS 剩余座位数,
                                         seats AS 实际剩余座位数,entry_time AS 录入时间 FROM nokair a
                                     LEFT JOIN {5} b ON a.id = b.LinkId
@@ -151,8 +151,8 @@ namespace RobotParse
                      sql =
                         @"SELECT trip_type AS 航程类型,setoff AS 出发机场三字码,arrivals AS 到达机场三字码,
                                         air_company AS 航空公司,flight_number AS 航班号,departure_date AS 起飞日期,
-                                        (CONVERT(low_price,SIGNED)+10-CONVERT(low_price,SIGNED)%10) AS 该航班含税最低票价,
-                                        low_price AS 实际该航班含税最低票价,IF(seats='1',1,1) AS 剩余座位数,
+                                        (CONVERT(low_price,SIGNED)+(10-CONVERT(low_price,SIGNED)%10)%10) AS 该航班含税最低票价,
+                                        low_price AS 实际该航班含税最低票价,seats AS 剩余座位数,
                                         seats AS 实际剩余座位数,entry_time AS 录入时间,ID FROM airasia 
                                    WHERE (departure_date >='{0}' AND departure_date <='{1}') 
                                      AND setoff like '%{2}%' AND arrivals like'%{3}%' 
@@ -163,7 +163,7 @@ namespace RobotParse
                      sql =
                         @"SELECT '单程' AS 航程类型, setoff AS 出发机场三字码,arrivals AS 到达机场三字码,
                                         '' AS 航空公司,flight_number AS 航班号,departure_date AS 起飞日期,
-                                        (CONVERT(low_price,SIGNED)+10-CONVERT(low_price,SIGNED)%10) AS 该航班含税最低票价,
+                                        (CONVERT(low_price,SIGNED)+(10-CONVERT(low_price,SIGNED)%10)%10) AS 该航班含税最低票价,
                                         low_price AS 实际该航班含税最低票价,seats AS 剩余座位数,
                                         seats AS 实际剩余座位数,entry_time AS 录入时间,ID FROM airbusan a
                                    WHERE (departure_date >='{0}' AND departure_date <='{1}') 
@@ -176,7 +176,7 @@ namespace RobotParse
                     sql =
                         @"SELECT '单程' AS 航程类型, setoff AS 出发机场三字码,REPLACE(arrivals,'1','I') AS 到达机场三字码,
                                         '' AS 航空公司,flight_number AS 航班号,departure_date AS 起飞日期,
-                                        (CONVERT(low_price,SIGNED)+10-CONVERT(low_price,SIGNED)%10) AS 该航班含税最低票价,
+                                        (CONVERT(low_price,SIGNED)+(10-CONVERT(low_price,SIGNED)%10)%10) AS 该航班含税最低票价,
                                         low_price AS 实际该航班含税最低票价,seats AS 剩余座位数,
                                         seats AS 实际剩余座位数,entry_time AS 录入时间,ID FROM nokair a
                                    WHERE (departure_date >='{0}' AND departure_date <='{1}') 

@@ -25,6 +25,7 @@ namespace RobotParse
         private CancellationTokenSource _cts = new CancellationTokenSource();
         private ConcurrentDictionary<string, int> _dicRepeat;
         private TimerConfig _timer;
+        private Timer _gcTimer;
 
         private readonly object _lk = new object();
         private int _index = 0;
@@ -332,7 +333,7 @@ namespace RobotParse
 
         public void GcTimer()
         {
-            new Timer(param => { GC.Collect(); }, null, 0, 60 * 1000);
+            _gcTimer = new Timer(param => { GC.Collect(); }, null, 0, 60 * 1000);
         }
     }
 }

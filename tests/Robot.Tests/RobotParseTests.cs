@@ -158,15 +158,14 @@ namespace Robot.Tests
         public void BQueryAir_QueryDelListsFaresOfRoute()
         {
             string setoff = "Z" + Run.Substring(0, 2).ToUpper();
-            MySQLHelper.ExecuteSql("INSERT INTO airbusan(setoff,arrivals,flight_number,departure_date,low_price,seats) VALUES(@s,'CJU','BX1','2099-05-01','261','3'),(@s,'CJU','BX2','2099-05-09','300','1')",
+            MySQLHelper.ExecuteSql("INSERT INTO airbusan(setoff,arrivals,flight_number,departure_date,low_price,seats) VALUES(@s,'CJU','BX1','2099-05-01','261','3'),(@s,'CJU','BX2','2099-05-09','300','1'),(@s,'CJU','BX3','2099-05-02','250','2')",
                 new MySqlParameter("@s", setoff));
             try
             {
                 var dt = BQueryAir.Instance.QueryDel("釜山航空", new DateTime(2099, 5, 1), new DateTime(2099, 5, 2), setoff, "CJ");
-                var row = dt.Rows.Cast<DataRow>().Single();
                 Assert.Equal("ID", dt.Columns[dt.Columns.Count - 1].ColumnName);
-                Assert.Equal(new[] { "BX1", "270", "261", "3" },
-                    new[] { row["航班号"], row["该航班含税最低票价"], row["实际该航班含税最低票价"], row["剩余座位数"] }.Select(v => v.ParseString()));
+                Assert.Equal(new[] { "BX1|270|261|3", "BX3|250|250|2" }, dt.Rows.Cast<DataRow>().Select(row => string.Join("|",
+                    new[] { row["航班号"], row["该航班含税最低票价"], row["实际该航班含税最低票价"], row["剩余座位数"] }.Select(v => v.ParseString()))));
             }
             finally
             {
