@@ -155,8 +155,8 @@ namespace RobotPublish
             try
             {
                 // Saving before the task starts means the settings used for the run are the ones
-                // kept on disk. If the save throws, no task starts and the catch re-enables Start
-                // and Open.
+                // kept on disk. If the save throws, no task starts; the catch shows the error in the
+                // log, re-enables Start and Open and undoes Stop and the running flag.
                 File.WriteAllText(_filePath, _serialize.ToBinary<UrlConfig>(_config));
 
                 var log = new LogHelper(richLog);
@@ -165,9 +165,11 @@ namespace RobotPublish
                 // touching buttons; Start is not re-enabled here.
                 run.ContinueWith(t => Invoke(new MethodInvoker(() => { btnOpen.Enabled = true; btnStop.Enabled = false; })));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                richLog.Text = ex.Message;
                 btnOpen.Enabled = btnStart.Enabled = true;
+                btnStop.Enabled = UrlLinkHelper.Instance.Interrupted = false;
             }
         }
 
