@@ -200,7 +200,7 @@ namespace RobotSpider
             dits.Add("出发城市", Tuple.Create<string, string>("出发机场三字码", ""));
             dits.Add("到达城市", Tuple.Create<string, string>("到达机场三字码", ""));
             dits.Add("舱位", Tuple.Create<string, string>("", "Y"));
-            dits.Add("旅行日期", Tuple.Create<string, string>("", pubDate));
+            dits.Add("旅行日期", Tuple.Create<string, string>("起飞日期", ""));
             dits.Add("可售库存数", Tuple.Create<string, string>("剩余座位数", ""));
 
             // Inserts a suffix before the extension: "out.xls" becomes "out-库存信息.xls".

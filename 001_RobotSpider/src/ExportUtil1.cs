@@ -173,9 +173,9 @@ namespace RobotSpider
                      case 100:
                          taxesTotal = 100;
                          var temp = val1 - 100;
-                         // Subtracts the fixed 100 and rounds the rest up to the next multiple of
-                         // 10: fare 1234 leaves 1134, 1134 % 10 is 4, so the total is 1140.
-                         total = temp + (10 - temp % 10);
+                         // Subtracts the fixed 100 and rounds the rest up to a multiple of 10 (a
+                         // multiple stays): fare 1234 leaves 1134, 1134 % 10 is 4, so the total is 1140.
+                         total = temp + (10 - temp % 10) % 10;
                          break;
                      default:
                          // Values above 100 act like the 100 case with that amount as the tax,
@@ -184,7 +184,7 @@ namespace RobotSpider
                          {
                              taxesTotal = taxes;
                              temp = val1 - taxes;
-                             total = temp + (10 - temp % 10);
+                             total = temp + (10 - temp % 10) % 10;
                          }
                          else
                          {
@@ -193,7 +193,7 @@ namespace RobotSpider
                              // at 12 gives 120.6, so tax 121, remainder 884, total 890.
                              taxesTotal = Math.Ceiling(val1 * taxes / 100);
                              var temp1 = val1 - taxesTotal;
-                             total = temp1 + (10 - temp1 % 10);
+                             total = temp1 + (10 - temp1 % 10) % 10;
                          }
                          break;
                  }
@@ -483,20 +483,20 @@ namespace RobotSpider
                      case 100:
                          taxesTotal = 100;
                          var temp = val1 - 100;
-                         total = temp + (10 - temp % 10);
+                         total = temp + (10 - temp % 10) % 10;
                          break;
                      default:
                          if (taxes > 100)
                          {
                              taxesTotal = taxes;
                              temp = val1 - taxes;
-                             total = temp + (10 - temp % 10);
+                             total = temp + (10 - temp % 10) % 10;
                          }
                          else
                          {
                              taxesTotal = Math.Ceiling(val1 * taxes / 100);
                              var temp1 = val1 - taxesTotal;
-                             total = temp1 + (10 - temp1 % 10);
+                             total = temp1 + (10 - temp1 % 10) % 10;
                          }
                          break;
                  }

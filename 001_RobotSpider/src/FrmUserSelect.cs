@@ -63,7 +63,9 @@ namespace RobotSpider
         private void FrmUserSelect_Load(object sender, EventArgs e)
         {
             //加载所有的用户
-            Task.Factory.StartNew(() => treeList.Invoke(new MethodInvoker(BindTreeList)));
+            Task.Factory.StartNew(() => treeList.Invoke(new MethodInvoker(BindTreeList)))
+                .ContinueWith(t => MessageBox.Show(t.Exception.GetBaseException().Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error),
+                    System.Threading.CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.FromCurrentSynchronizationContext());
 
             // BindTreeList is marshalled back to the UI thread through Invoke, so it runs only
             // after this handler returns and these handlers are already attached.
@@ -121,8 +123,9 @@ namespace RobotSpider
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
-            // This runs after both branches, so the dialog closes with OK even when saving threw.
+            // Reached only when saving succeeded; a failed save leaves the dialog open.
             DialogResult = DialogResult.OK;
         }
 
@@ -157,9 +160,9 @@ namespace RobotSpider
         private void listUser_DisplayMemberChanged()
         {
             // Shows chosen versus total users, e.g. 3/10 with three names listed out of ten; OK
-            // stays disabled while the list is empty.
+            // stays disabled while the list is empty and no removal is queued.
             labelControl1.Text = string.Format("已选联系人：{0}/{1}", listUser.Items.Count, _listUser.Count);
-            btnOk.Enabled = listUser.Items.Count > 0;
+            btnOk.Enabled = listUser.Items.Count > 0 || _listDelUser.Count > 0;
         }
 
         /// <summary>
@@ -339,7 +342,12 @@ namespace RobotSpider
                     .Replace("(", "\\(")
                     .Replace(")", "\\)")
                     .Replace(".", "\\.")
-                    .Replace("*", "\\*");
+                    .Replace("*", "\\*")
+                    .Replace("+", "\\+")
+                    .Replace("?", "\\?")
+                    .Replace("{", "\\{")
+                    .Replace("^", "\\^")
+                    .Replace("$", "\\$");
                 _queryKey = key;
                 // The match list is rebuilt only when _index is 0, that is, on a fresh search or
                 // after wrapping around.

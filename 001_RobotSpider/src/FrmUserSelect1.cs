@@ -74,7 +74,8 @@ namespace RobotSpider
             Task.Factory.StartNew(() =>
             {
                 treeList.Invoke(new MethodInvoker(BindTreeList));
-            });
+            }).ContinueWith(t => MessageBox.Show(t.Exception.GetBaseException().Message, @"提示", MessageBoxButtons.OK, MessageBoxIcon.Error),
+                System.Threading.CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.FromCurrentSynchronizationContext());
 
             treeList.AfterCheckNode += new NodeEventHandler(treeList_AfterCheckNode);
             treeList.BeforeCheckNode += new CheckNodeEventHandler(treeList_BeforeCheckNode);
@@ -128,6 +129,7 @@ namespace RobotSpider
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, @"提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             DialogResult = DialogResult.OK;
         }
@@ -171,9 +173,10 @@ namespace RobotSpider
         private void listUser_DisplayMemberChanged()
         {
             // Shows selected/total, for example 2/10; reads _listUser.Count, so it must run only
-            // after BindTreeList has loaded the users.
+            // after BindTreeList has loaded the users. OK also saves an emptied list once a user
+            // was removed.
             labelControl1.Text = string.Format(@"已选联系人：{0}/{1}", listUser.Items.Count, _listUser.Count);
-            btnOk.Enabled = listUser.Items.Count > 0;
+            btnOk.Enabled = listUser.Items.Count > 0 || _listDelUser.Count > 0;
         }
 
         #region 关联树
@@ -329,7 +332,8 @@ namespace RobotSpider
                 // column.
                 var key = txtKey.Text.Trim().Replace("\\", "\\\\").Replace("|", "\\|").Replace("/", "\\/")
                     .Replace("[", "\\[").Replace("]", "\\]").Replace("(", "\\(")
-                    .Replace(")", "\\)").Replace(".", "\\.").Replace("*", "\\*");
+                    .Replace(")", "\\)").Replace(".", "\\.").Replace("*", "\\*")
+                    .Replace("+", "\\+").Replace("?", "\\?").Replace("{", "\\{").Replace("^", "\\^").Replace("$", "\\$");
                 _queryKey = key;
                 if (_index == 0) _treeNodes = TreeListHelper.TreeWhere(treeList.Nodes, x => (Regex.IsMatch(x.GetDisplayText(0), "(?i)" + key))).ToList();
                 if (!_treeNodes.Any())

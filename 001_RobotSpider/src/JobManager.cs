@@ -242,11 +242,16 @@ namespace RobotSpider
         private void StateChange(AJob job, JobExcuteStateChangedEventArgs args)
         {
             // Listeners are called in parallel through PLINQ, so the order in which they are
-            // notified is not fixed.
-            this._listenerList.AsParallel().ForAll(o =>
+            // notified is not fixed. A copy taken under the lock is walked, so a listener that
+            // registers meanwhile does not change the list being read.
+            List<WeakReference> listeners;
+            lock (_listenerList) listeners = _listenerList.ToList();
+            listeners.AsParallel().ForAll(o =>
             {
                 if (!o.IsAlive) return;
-                var listener = (IJobExcuteStateChangedKListener)o.Target;
+                // Target is read once: a listener collected after the IsAlive check gives null.
+                var listener = o.Target as IJobExcuteStateChangedKListener;
+                if (listener == null) return;
                 var c = listener as Control;
                 if (c != null)
                 {
@@ -270,7 +275,7 @@ namespace RobotSpider
             // Only a weak reference is stored, so the caller must keep its own reference or the
             // listener stops being notified. Registering the same listener twice leads to two
             // calls per change.
-            _listenerList.Add(new WeakReference(listener));
+            lock (_listenerList) _listenerList.Add(new WeakReference(listener));
         }
 
         public AJob GetJobBuilder(IJobExecutionContext context)

@@ -66,13 +66,13 @@ namespace RobotSpider
             }
 
             /// <summary>
-            /// A blank or whitespace string sent to a Nullable&lt;T&gt; gives null. Otherwise the
+            /// Null or a blank or whitespace string sent to a Nullable&lt;T&gt; gives null. Otherwise the
             /// value is converted to the underlying type. For example, "" to int? gives null, while
             /// "42" to int? becomes Convert.ChangeType("42", typeof(int)), which is 42.
             /// </summary>
             private static object ChangeType(object obj, Type conversionType)
             {
-                if (obj != null && string.IsNullOrWhiteSpace(obj.ToString()) && conversionType.IsGenericType && conversionType.GetGenericTypeDefinition() == typeof (Nullable<>))
+                if ((obj == null || string.IsNullOrWhiteSpace(obj.ToString())) && conversionType.IsGenericType && conversionType.GetGenericTypeDefinition() == typeof (Nullable<>))
                 {
                     return null;
                 }

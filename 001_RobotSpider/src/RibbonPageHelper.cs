@@ -112,28 +112,27 @@ namespace RobotSpider
             // the calling assembly and the core library; an unknown name returns silently.
             Type type = System.Type.GetType(string.Format("RobotSpider.{0}", ui));
             if (type == null) return;
-            // An existing child is found only if its Name equals the class name passed in.
-            Form fm = _mainForm.MdiChildren.FirstOrDefault(f => f.Name.Equals(ui));
+            // An open screen is found among the forms in the tabs, only if its Name equals the
+            // class name passed in.
+            Form fm = NavTabControl.Tabs.OfType<SuperTabItem>().SelectMany(t => t.AttachedControl.Controls.OfType<Form>()).FirstOrDefault(f => f.Name.Equals(ui));
             Office2007Form of = fm as Office2007Form;
             if (of == null)
             {
                 of = (Office2007Form)Activator.CreateInstance(type);
-                // FrmPassword is shown modally and returns early, so it gets neither an MDI parent
-                // nor a tab.
+                // FrmPassword is shown modally and returns early, so it gets no tab.
                 if (ui == "FrmPassword")
                 {
                     of.ShowDialog();
+                    of.Dispose();
                     return;
                 }
-                of.MdiParent = _mainForm;
-                of.Show();
             }
-            // Called whether or not a child was found or created; SetMdiForm creates its own
-            // instance of the type for the tab.
-            SetMdiForm(name, type);
+            // Called whether or not a screen was found or created; SetMdiForm selects its tab, or
+            // hosts this one instance in a new tab.
+            SetMdiForm(name, type, of);
         }
 
-        public void SetMdiForm(string caption, Type formType)
+        public void SetMdiForm(string caption, Type formType, Form form = null)
         {
             bool flag = false;
             // Tabs are matched by Name against the caption, so a second click on the same menu
@@ -146,7 +145,7 @@ namespace RobotSpider
                 break;
             }
             if (flag) return;
-            Form form = Activator.CreateInstance(formType) as Form;
+            form = form ?? Activator.CreateInstance(formType) as Form;
             var superTab = NavTabControl.CreateTab(caption);
             superTab.Name = caption;
             superTab.Text = caption;

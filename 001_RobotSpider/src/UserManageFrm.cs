@@ -56,7 +56,7 @@ namespace RobotSpider
         }
 
         /// <summary>
-        /// 新增或编辑用户；编辑窗口直接改绑定的对象，所以关闭后总是重新读取
+        /// 新增或编辑用户；编辑窗口改的是副本，所以关闭后重新读取
         /// </summary>
         private void EditUser(SysUser user)
         {

@@ -20,8 +20,8 @@ using Xunit;
 namespace Robot.Tests
 {
     /// <summary>
-    /// Four airasia fares of its own (flights ZT90x on 2099-03-01), a qunar, ctrip and taobao rule
-    /// for the exported fare and a ctrip rule for the first batch fare; the airport-to-city map is
+    /// Four airasia fares of its own (flights ZT90x on 2099-03-01, 1234 shown as 1240), a qunar, ctrip
+    /// and taobao rule for the exported fare (the last two with a fixed tax of 100) and a ctrip rule for the first batch fare; the airport-to-city map is
     /// loaded as at start. Everything it wrote is deleted afterwards.
     /// </summary>
     public class FareFixture : IDisposable
@@ -45,8 +45,8 @@ namespace Robot.Tests
             FareBatchA = AddFare("ZT903");
             FareBatchB = AddFare("ZT904");
             Exec("INSERT INTO qunar(LinkId,AirType,Notes,IsPnr) VALUES(@l,@a,'导出备注','是')", FareExport);
-            Exec("INSERT INTO ctrip(LinkId,AirType,Leg,IsGoChange) VALUES(@l,@a,'ZZZ-ZT-YYY','是')", FareExport);
-            Exec("INSERT INTO taobao(LinkId,AirType,ProductId) VALUES(@l,@a,'TB-001')", FareExport);
+            Exec("INSERT INTO ctrip(LinkId,AirType,Leg,IsGoChange,Taxes) VALUES(@l,@a,'ZZZ-ZT-YYY','是','100')", FareExport);
+            Exec("INSERT INTO taobao(LinkId,AirType,ProductId,Taxes) VALUES(@l,@a,'TB-001','100')", FareExport);
             Exec("INSERT INTO ctrip(LinkId,AirType,Leg) VALUES(@l,@a,'旧航路')", FareBatchA);
             CtripRuleA = BCtrip.Instance.Find(FareBatchA, Air).id;
 
@@ -134,6 +134,7 @@ namespace Robot.Tests
             Assert.Equal("ZT", Cell(rows, "航空公司"));
             Assert.Equal(_f.City, Cell(rows, "始发地城市"));
             Assert.Equal("YYY", Cell(rows, "目的地城市"));
+            Assert.Equal(new[] { "1140", "100" }, new[] { Cell(rows, "成人票价"), Cell(rows, "税费") });
         }
 
         [Fact]
@@ -161,6 +162,15 @@ namespace Robot.Tests
             Assert.Equal("1", Cell(flight, "间隔天数"));
             Assert.Equal("ZZZ-ZT-YYY", Cell(fare, "航路"));
             Assert.Equal("是", Cell(fare, "去程可否更改"));
+            Assert.Equal(new[] { "1140", "1190" }, new[] { Cell(fare, "销售票面价"), Cell(fare, "儿童价") });
+        }
+
+        [Fact]
+        public void Export_CtripThroughExportUtil_TravelDateIsTheFlightsDay()
+        {
+            var file = Export("CTRIP", "ctrip", ".xlsx", ExportUtil.Export);
+            var stock = Read(file.Replace(".xlsx", "-库存信息.xlsx"), typeof(XSSFWorkbook));
+            Assert.Equal(FareFixture.Day, Cell(stock, "旅行日期"));
         }
 
         private static DataTable Query(string flight, string link)
@@ -173,7 +183,9 @@ namespace Robot.Tests
         /// 机票运价 as a user exports: the exported fare is queried with the link table chosen, and the
         /// grid goes to the template as 导出 hands it on; returns the file written.
         /// </summary>
-        private static string Export(string template, string link, string ext)
+        private delegate void Exporter(string template, DataGridViewX grid, string file, out string log);
+
+        private static string Export(string template, string link, string ext, Exporter export = null)
         {
             var file = Path.Combine(Path.GetTempPath(), "fare-" + Guid.NewGuid().ToString("N") + ext);
             using (var frm = new AirFareFrm())
@@ -188,7 +200,7 @@ namespace Robot.Tests
                 var grid = Field<DataGridViewX>("dgvFare");
                 Assert.Equal(1, grid.Rows.Count);
                 string log;
-                ExportUtil1.Export(template, grid, file, out log);
+                (export ?? ExportUtil1.Export)(template, grid, file, out log);
             }
             return file;
         }

@@ -69,7 +69,12 @@ namespace Robot.Tests
                 RibbonPageHelper.Instance.LoadPlugInForm("FrmAbout", "关于");
                 var tab = RibbonPageHelper.Instance.NavTabControl.Tabs["关于"] as SuperTabItem;
                 Assert.NotNull(tab);
-                Assert.IsType<FrmAbout>(tab.AttachedControl.Controls.Cast<object>().Single());
+                var about = Assert.IsType<FrmAbout>(tab.AttachedControl.Controls.Cast<object>().Single());
+                Assert.Empty(main.MdiChildren);
+
+                RibbonPageHelper.Instance.LoadPlugInForm("FrmAbout", "关于");
+                Assert.Equal(1, RibbonPageHelper.Instance.NavTabControl.Tabs.Count);
+                Assert.Same(about, tab.AttachedControl.Controls.Cast<object>().Single());
             }
         }
     }

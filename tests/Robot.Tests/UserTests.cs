@@ -134,6 +134,22 @@ namespace Robot.Tests
         }
 
         [Fact]
+        public void EditUser_CancelLeavesTheCallersUserAsItWas()
+        {
+            var name = AddUser("a");
+            var user = BSysUser.Instanse.Query(true).Single(u => u.UserName == name);
+            using (var frm = new UserPrivilegeEditFrm(user))
+            {
+                frm.Show();
+                Field<TextBox>(frm, "txtUserName").Text = _mark + "x";
+                Field<TextBox>(frm, "txtRemark").Text = "未保存";
+                frm.Close();
+            }
+            Assert.Equal(name, user.UserName);
+            Assert.Null(user.Remark);
+        }
+
+        [Fact]
         public void RoleUsers_OkGrantsCheckedAndRemovesUnchecked()
         {
             var role = _mark + "r";
@@ -149,6 +165,53 @@ namespace Robot.Tests
                 Assert.Equal(new[] { "角色用户赋予成功，请重新登录！" }, shown);
             }
             Assert.Equal(new[] { b }, BSysRight.Instance.QueryByRoleId(role).Select(r => r.UserId));
+        }
+
+        [Fact]
+        public void RoleUsers_UncheckingEveryUser_OkRemovesThemAll()
+        {
+            var role = _mark + "r";
+            var a = AddUser("a");
+            BSysRight.Instance.EditUserRight(new List<SysUserRight> { new SysUserRight { RoleId = role, UserId = a } });
+            using (var frm = new FrmUserSelect(BSysUser.Instanse.Query(true), role))
+            {
+                Call(frm, "BindTreeList");
+                Click(frm, a);
+                Assert.True(Field<Control>(frm, "btnOk").Enabled);
+                AnswerMessageBoxes(() => Call(frm, "btnOk_Click", frm, EventArgs.Empty));
+            }
+            Assert.Empty(BSysRight.Instance.QueryByRoleId(role));
+        }
+
+        /// <summary>
+        /// The table each picker saves to is renamed away while OK is pressed, as when the database fails.
+        /// </summary>
+        [Fact]
+        public void UserPickers_FailedSave_ShowTheErrorAndStayOpen()
+        {
+            var role = _mark + "r";
+            var a = AddUser("a");
+            using (var roles = new FrmUserSelect(BSysUser.Instanse.Query(true), role))
+            using (var tasks = new FrmUserSelect1(_taskId))
+            {
+                Call(roles, "BindTreeList");
+                Call(tasks, "BindTreeList");
+                Click(roles, a);
+                Click(tasks, a);
+                foreach (var (form, table) in new (Form, string)[] { (roles, "sysuserright"), (tasks, "usertask") })
+                {
+                    MySQLHelper.ExecuteSql("RENAME TABLE " + table + " TO " + table + "_off");
+                    try
+                    {
+                        var shown = AnswerMessageBoxes(() => Call(form, "btnOk_Click", form, EventArgs.Empty));
+                        Assert.Equal(new[] { "数据库保存失败，详见日志" }, shown);
+                        Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                    }
+                    finally { MySQLHelper.ExecuteSql("RENAME TABLE " + table + "_off TO " + table); }
+                }
+            }
+            Assert.Empty(BSysRight.Instance.QueryByRoleId(role));
+            Assert.Empty(BTask.Instance.Query(_taskId));
         }
 
         [Fact]

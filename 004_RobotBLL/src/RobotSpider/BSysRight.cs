@@ -25,12 +25,12 @@ namespace RobotSpider
         /// </summary>
         public void EditUserRight(List<SysUserRight> list)
         {
-            list.ForEach(o => MySQLHelper.ExecuteSql("INSERT IGNORE INTO sysuserright(RoleId,UserId) VALUES(@RoleId,@UserId)", SysDb.Params(o, "RoleId,UserId")));
+            list.ForEach(o => SysDb.Execute("INSERT IGNORE INTO sysuserright(RoleId,UserId) VALUES(@RoleId,@UserId)", SysDb.Params(o, "RoleId,UserId")));
         }
 
         public void DelUserRight(List<SysUserRight> list)
         {
-            list.ForEach(o => MySQLHelper.ExecuteSql("DELETE FROM sysuserright WHERE RoleId=@RoleId AND UserId=@UserId", SysDb.Params(o, "RoleId,UserId")));
+            list.ForEach(o => SysDb.Execute("DELETE FROM sysuserright WHERE RoleId=@RoleId AND UserId=@UserId", SysDb.Params(o, "RoleId,UserId")));
         }
 
         public List<SysRole> QueryRole()

@@ -31,7 +31,7 @@ namespace RobotSpider
             var ps = list.Select((o, i) => new MySqlParameter("@u" + i, o.UserId)).ToList();
             var sql = "DELETE FROM usertask WHERE Taskid=@Taskid;" + string.Concat(ps.Select(p => "INSERT INTO usertask(Taskid,UserId) VALUES(@Taskid," + p.ParameterName + ");"));
             ps.Add(new MySqlParameter("@Taskid", taskId));
-            return MySQLHelper.ExecuteSql(sql, ps.ToArray()) != -1;
+            return SysDb.Execute(sql, ps.ToArray()) != -1;
         }
     }
 }

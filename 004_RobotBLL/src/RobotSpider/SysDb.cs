@@ -31,6 +31,16 @@ namespace RobotSpider
         }
 
         /// <summary>
+        /// 执行失败（MySQLHelper 得 -1）时抛出，由调用窗口显示错误
+        /// </summary>
+        public static int Execute(string sql, params MySqlParameter[] ps)
+        {
+            var count = RobotCommon.MySQLHelper.ExecuteSql(sql, ps);
+            if (count == -1) throw new Exception("数据库保存失败，详见日志");
+            return count;
+        }
+
+        /// <summary>
         /// cols 为逗号分隔的属性名，得到同名的 @参数
         /// </summary>
         public static MySqlParameter[] Params(object o, string cols)

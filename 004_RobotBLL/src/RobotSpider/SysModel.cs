@@ -48,6 +48,14 @@ namespace RobotSpider
         public string IsSplitTag { get; set; }
         public string IsTranslate { get; set; }
         public string IsRegister { get; set; }
+
+        /// <summary>
+        /// 副本：编辑窗口绑定它，取消时调用方的对象不变
+        /// </summary>
+        public SysUser Clone()
+        {
+            return (SysUser)MemberwiseClone();
+        }
     }
 
     /// <summary>

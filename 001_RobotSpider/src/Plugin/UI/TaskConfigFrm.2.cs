@@ -171,6 +171,7 @@ namespace RobotSpider.Plugin.UI
             if (_defaultFilePath.Length > 0)
                 dlg.SelectedPath = _defaultFilePath;
             if (dlg.ShowDialog() == DialogResult.OK) _defaultFilePath = dlg.SelectedPath;
+            dlg.Dispose();
             // This runs even when the picker is cancelled and then writes back the previous
             // folder. Setting Text also pushes the value into SavePath through the binding.
             txtSavePath.Text = _defaultFilePath;
@@ -185,6 +186,7 @@ namespace RobotSpider.Plugin.UI
             if (_defaultImgPath.Length > 0)
                 dlg.SelectedPath = _defaultImgPath;
             if (dlg.ShowDialog() == DialogResult.OK) _defaultImgPath = dlg.SelectedPath;
+            dlg.Dispose();
             txtImagePath.Text = _defaultImgPath;
         }
 
@@ -209,12 +211,14 @@ namespace RobotSpider.Plugin.UI
 
         /// <summary>
         /// The flag must be set before navigating so the next completed document is treated as the
-        /// captcha page. The handler is attached here, after Navigate, rather than at construction.
+        /// captcha page. The handler is attached here, after Navigate, rather than at construction,
+        /// and detached first so a repeated click leaves it attached once.
         /// </summary>
         private void buttonX1_Click(object sender, EventArgs e)
         {
             _iSFirst = true;
             webBrowser1.Navigate("http://wish.shoptools.example/wish/codeimage");
+            webBrowser1.DocumentCompleted -= webBrowser1_DocumentCompleted;
             webBrowser1.DocumentCompleted += webBrowser1_DocumentCompleted;
         }
 
@@ -227,7 +231,9 @@ namespace RobotSpider.Plugin.UI
             if (!_iSFirst) return;
             while (_iSFirst)
             {
-                if (webBrowser1.ReadyState != WebBrowserReadyState.Complete) continue;
+                // A frame that completes first leaves the page loading; the page's own completion
+                // comes as a later event.
+                if (webBrowser1.ReadyState != WebBrowserReadyState.Complete) return;
                 _iSFirst = false;
                 break;
             }

@@ -414,11 +414,13 @@ namespace RobotSpider.Plugin.UI
         /// </summary>
         void btnGetCookie_Click(object sender, EventArgs e)
         {
-            var f = new HttpPostGet();
-            if (f.ShowDialog() == DialogResult.OK) return;
-            var cookie = f.Tag as string;
-            if (string.IsNullOrWhiteSpace(cookie)) return;
-            txtCookies.Text = cookie;
+            using (var f = new HttpPostGet())
+            {
+                if (f.ShowDialog() == DialogResult.OK) return;
+                var cookie = f.Tag as string;
+                if (string.IsNullOrWhiteSpace(cookie)) return;
+                txtCookies.Text = cookie;
+            }
         }
 
         /// <summary>
@@ -588,9 +590,12 @@ namespace RobotSpider.Plugin.UI
         {
             var config = _plan.Task;
             if (config == null) return;
-            var frm = new UrlAddFrm(url);
-            if (!(frm.ShowDialog() == DialogResult.OK)) return;
-            var temp = frm.Tag as List<UrlBegin>;
+            List<UrlBegin> temp;
+            using (var frm = new UrlAddFrm(url))
+            {
+                if (!(frm.ShowDialog() == DialogResult.OK)) return;
+                temp = frm.Tag as List<UrlBegin>;
+            }
             if (temp == null) return;
             // Tracks the Ids already seen, so a node whose Id repeats in the tree is carried over
             // only once.

@@ -1,7 +1,7 @@
 /*
- * A modal editor that binds its input controls two-way to one SysUser held in _user, then saves
- * that object when OK is pressed. The constructor builds the controls, loads the organisation list
- * into the combo box and then adds the bindings. The Load handler wires the OK click and the
+ * A modal editor that binds its input controls two-way to one SysUser held in _user, a copy of the
+ * caller's, then saves that object when OK is pressed. The constructor builds the controls, loads
+ * the organisation list into the combo box and then adds the bindings. The Load handler wires the OK click and the
  * checks that enable OK. On OK, the user name is checked with BSysUser before saving. If the sync
  * box is ticked, a CheckBill built from the same user fields is also written. The cancel button
  * closes the dialog through the designer's DialogResult.Cancel.
@@ -18,9 +18,9 @@ namespace RobotSpider.Plugin.UI
     public class UserPrivilegeEditFrm : Office2007Form
     {
         /// <summary>
-        /// Every bound control writes into this object. It is either the caller's instance or a new
-        /// SysUser when none is passed. Because the bindings use OnPropertyChanged, values land
-        /// here as each control changes, not only on OK.
+        /// Every bound control writes into this object. It is a copy of the caller's instance, or a
+        /// new SysUser when none is passed, so Cancel leaves the caller's object as it was. Because
+        /// the bindings use OnPropertyChanged, values land here as each control changes.
         /// </summary>
         private readonly SysUser _user;
         private PanelEx panelFir;
@@ -80,7 +80,7 @@ namespace RobotSpider.Plugin.UI
         {
             this.InitializeComponent();
             this.Load += this.UrlAddFrm_Load;
-            _user = urlBegin ?? new SysUser();
+            _user = urlBegin?.Clone() ?? new SysUser();
             btnOk.Enabled = (urlBegin != null);
             cboOrg.DataSource = BSysOrg.Instance.Query(RobotCommon.UserInfo.OrgGuid);
             BindFormControl(_user);
