@@ -173,8 +173,9 @@ namespace RobotSpider
                      case 100:
                          taxesTotal = 100;
                          var temp = val1 - 100;
-                         // Subtracts the fixed 100 and rounds the rest up to a multiple of 10 (a
-                         // multiple stays): fare 1234 leaves 1134, 1134 % 10 is 4, so the total is 1140.
+                         // Subtracts the fixed 100 and rounds the rest up to a multiple of 10, a
+                         // multiple staying as it is: fare 1234 leaves 1134, 1134 % 10 is 4, so the
+                         // total is 1140.
                          total = temp + (10 - temp % 10) % 10;
                          break;
                      default:

@@ -1,10 +1,10 @@
 /*
  * A modal editor that binds its input controls two-way to one SysUser held in _user, a copy of the
  * caller's, then saves that object when OK is pressed. The constructor builds the controls, loads
- * the organisation list into the combo box and then adds the bindings. The Load handler wires the OK click and the
- * checks that enable OK. On OK, the user name is checked with BSysUser before saving. If the sync
- * box is ticked, a CheckBill built from the same user fields is also written. The cancel button
- * closes the dialog through the designer's DialogResult.Cancel.
+ * the organisation list into the combo box and then adds the bindings. The Load handler wires the
+ * OK click and the checks that enable OK. On OK, the user name is checked with BSysUser before
+ * saving. If the sync box is ticked, a CheckBill built from the same user fields is also written.
+ * The cancel button closes the dialog through the designer's DialogResult.Cancel.
  */
 using System;
 using System.Windows.Forms;
