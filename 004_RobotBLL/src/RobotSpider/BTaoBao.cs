@@ -44,8 +44,7 @@ namespace RobotSpider
             {
                 // Rows come back untracked and detached, so they can be passed straight to
                 // EditObject, which attaches them again.
-                var list = db.taobao.AsNoTracking().ToList();
-                return list;
+                return db.taobao.AsNoTracking().ToList();
             }
         }
 
@@ -61,8 +60,7 @@ namespace RobotSpider
             {
                 // Returns null when no row matches, and only the first row when several share this
                 // LinkId and AirType.
-                var model = db.taobao.AsNoTracking().FirstOrDefault(o => o.LinkId == id && o.AirType == airtype);
-                return model;
+                return db.taobao.AsNoTracking().FirstOrDefault(o => o.LinkId == id && o.AirType == airtype);
             }
         }
 
