@@ -115,7 +115,7 @@ namespace RobotSpider
 
             if (setSql.Length == 0) throw new Exception("没有任何属性进行更新");
 
-            setSql.Insert(0, " UPDATE " + $"{tType.Name}" + " SET ");
+            setSql.Insert(0, " UPDATE " + tType.Name + " SET ");
             setSql.Append(" WHERE ");
             setSql.Append(" id in ( ");
 
@@ -133,7 +133,7 @@ namespace RobotSpider
             var tType = entity.GetType();
             var parameters = new List<object>();
             var deleteSql = new StringBuilder();
-            deleteSql.Append(" Delete from " + $"{tType.Name}");
+            deleteSql.Append(" Delete from " + tType.Name);
             deleteSql.Append(" WHERE ");
             deleteSql.Append(" id= ");
             var id = tType.GetProperty("id").GetValue(entity, null);
@@ -162,7 +162,7 @@ namespace RobotSpider
             var insertSql = new StringBuilder();
             var insertVal = new StringBuilder();
 
-            insertSql.Append(" INSERT INTO " + $"{tType.Name}" + " (");
+            insertSql.Append(" INSERT INTO " + tType.Name + " (");
 
             foreach (var tPropertyInfo in pis)
             {
@@ -363,7 +363,7 @@ namespace RobotSpider
                 var sqlstr = DoSql(currentItems, SqlType.Update1);
                 sqlstr += string.Join(",", select) + ")";
                 ((IObjectContextAdapter)_db).ObjectContext.CommandTimeout = 0;
-                _db.Database.ExecuteSqlCommand(sqlstr.ToString());
+                _db.Database.ExecuteSqlCommand(sqlstr);
             });
         }
         #endregion
