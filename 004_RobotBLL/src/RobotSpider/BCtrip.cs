@@ -53,9 +53,9 @@ namespace RobotSpider
         {
             // Records with a negative id fall into neither list and are not saved.
             var adds = list.Where(g => g.id == 0).ToList();
-            var uids = list.Where(g => g.id > 0).ToList();
+            var updates = list.Where(g => g.id > 0).ToList();
             BulkInsert(adds);
-            BulkUpdate(uids, uids.Select(g => g.id));
+            BulkUpdate(updates, updates.Select(g => g.id));
         }
 
         public bool DeleteObject(List<Int32> list) 

@@ -56,9 +56,9 @@ namespace RobotSpider
             // Inserts and updates go out as two separate bulk calls, and ids below zero are
             // skipped.
             var adds = list.Where(g => g.id == 0).ToList();
-            var uids = list.Where(g => g.id > 0).ToList();
+            var updates = list.Where(g => g.id > 0).ToList();
             BulkInsert(adds);
-            BulkUpdate(uids, uids.Select(g => g.id));
+            BulkUpdate(updates, updates.Select(g => g.id));
         }
 
         public bool DeleteObject(List<Int32> list)
