@@ -16,7 +16,7 @@ namespace RobotSpider.Plugin.UI
         /// <summary>
         /// Only the save-path browse button gets an event handler here.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeCollectTabs()
         {
             this.superTabControl1.ControlBox.MenuBox.Name = "";
             this.superTabControl1.ControlBox.Name = "";

@@ -749,9 +749,9 @@ namespace RobotSpider.Plugin.UI
 			this.labelX20.Text = "1 泰元 =";
 			this.superTabControl1.BackColor = System.Drawing.Color.White;
 			this.superTabControl1.ControlBox.CloseBox.Name = "";
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
+			this.InitializeCollectTabs();
+			this.InitializeParamBrushTabs();
+			this.InitializeOtherAirTabs();
 		}
 	}
 }

@@ -4,7 +4,7 @@ namespace RobotSpider.Plugin.UI
 {
     partial class TaskConfigFrm
 	{
-		private void InitializeComponentPart4()
+		private void InitializeOtherAirTabs()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TaskConfigFrm));
             this.linkLabel2.AutoSize = true;

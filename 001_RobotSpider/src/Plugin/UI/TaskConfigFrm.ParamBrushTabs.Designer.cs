@@ -7,7 +7,7 @@ namespace RobotSpider.Plugin.UI
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private void InitializeComponentPart3()
+        private void InitializeParamBrushTabs()
         {
             // 
             // labelX32
