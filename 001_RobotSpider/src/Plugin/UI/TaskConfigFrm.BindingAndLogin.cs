@@ -2,7 +2,7 @@
  * Edits a scraping task's settings in a modal dialog, saves them, and fetches login cookies
  * through an embedded browser. BindFormControl ties each control two-way to the SpiderConfig
  * properties, so edits reach the object as they are typed, and btnSave_Click then persists the
- * plan that holds it. The cookie flow needs a fixed order: buttonX1_Click loads the captcha page,
+ * plan that holds it. The cookie flow needs a fixed order: btnGetCheckCode_Click loads the captcha page,
  * the DocumentCompleted handler keeps its cookie and shows only the captcha image, and
  * btnLogin_Click sends that cookie with the typed code and credentials.
  */
@@ -214,7 +214,7 @@ namespace RobotSpider.Plugin.UI
         /// captcha page. The handler is attached here, after Navigate, rather than at construction,
         /// and detached first so a repeated click leaves it attached once.
         /// </summary>
-        private void buttonX1_Click(object sender, EventArgs e)
+        private void btnGetCheckCode_Click(object sender, EventArgs e)
         {
             _iSFirst = true;
             webBrowser1.Navigate("http://wish.shoptools.example/wish/codeimage");

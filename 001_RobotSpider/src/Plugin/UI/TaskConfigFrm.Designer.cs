@@ -135,7 +135,7 @@ namespace RobotSpider.Plugin.UI
 			this.webBrowser1 = new System.Windows.Forms.WebBrowser();
 			this.btnLogin = new DevComponents.DotNetBar.ButtonX();
 			this.line6 = new DevComponents.DotNetBar.Controls.Line();
-			this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+			this.btnGetCheckCode = new DevComponents.DotNetBar.ButtonX();
 			this.txtCheckCode = new DevComponents.DotNetBar.Controls.TextBoxX();
 			this.labelX62 = new DevComponents.DotNetBar.LabelX();
 			this.tabLogin = new DevComponents.DotNetBar.SuperTabItem();

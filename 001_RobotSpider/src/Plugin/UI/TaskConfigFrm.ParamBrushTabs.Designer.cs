@@ -166,7 +166,7 @@ namespace RobotSpider.Plugin.UI
             this.superTabControlPanel12.Controls.Add(this.webBrowser1);
             this.superTabControlPanel12.Controls.Add(this.btnLogin);
             this.superTabControlPanel12.Controls.Add(this.line6);
-            this.superTabControlPanel12.Controls.Add(this.buttonX1);
+            this.superTabControlPanel12.Controls.Add(this.btnGetCheckCode);
             this.superTabControlPanel12.Controls.Add(this.txtCheckCode);
             this.superTabControlPanel12.Controls.Add(this.labelX62);
             this.superTabControlPanel12.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -316,17 +316,17 @@ namespace RobotSpider.Plugin.UI
             this.line6.TabIndex = 1;
             this.line6.Text = "刊登选项";
             // 
-            // buttonX1
+            // btnGetCheckCode
             // 
-            this.buttonX1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX1.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX1.Location = new System.Drawing.Point(188, 38);
-            this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Size = new System.Drawing.Size(76, 23);
-            this.buttonX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX1.TabIndex = 4;
-            this.buttonX1.Text = "获取验证码";
-            this.buttonX1.Click += new System.EventHandler(this.buttonX1_Click);
+            this.btnGetCheckCode.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnGetCheckCode.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnGetCheckCode.Location = new System.Drawing.Point(188, 38);
+            this.btnGetCheckCode.Name = "btnGetCheckCode";
+            this.btnGetCheckCode.Size = new System.Drawing.Size(76, 23);
+            this.btnGetCheckCode.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnGetCheckCode.TabIndex = 4;
+            this.btnGetCheckCode.Text = "获取验证码";
+            this.btnGetCheckCode.Click += new System.EventHandler(this.btnGetCheckCode_Click);
             // 
             // txtCheckCode
             // 

@@ -202,7 +202,7 @@ namespace RobotSpider.Plugin.UI
         private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel12;
         private DevComponents.DotNetBar.SuperTabItem tabLogin;
         private DevComponents.DotNetBar.ButtonX btnLogin;
-        private DevComponents.DotNetBar.ButtonX buttonX1;
+        private DevComponents.DotNetBar.ButtonX btnGetCheckCode;
         private DevComponents.DotNetBar.Controls.TextBoxX txtCheckCode;
         private DevComponents.DotNetBar.LabelX labelX62;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboTranselate;
