@@ -125,7 +125,7 @@ namespace RobotSpider
             {
                 if (dlg.ShowDialog() != DialogResult.OK) return;
                 string log;
-                ExportUtil1.Export(TemplateNames[cbTemplate.SelectedIndex], dgvFare, dlg.FileName, out log);
+                PolicyExportUtil.Export(TemplateNames[cbTemplate.SelectedIndex], dgvFare, dlg.FileName, out log);
                 MessageBoxEx.Show(log, "导出", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }

@@ -1,7 +1,7 @@
 namespace RobotSpider
 {
     /// <summary>
-    /// 导出模版：ExportUtil 用 TB/TTS，ExportUtil1 用 TAOBAO/QUNAR，两名同值
+    /// 导出模版：ExportUtil 用 TB/TTS，PolicyExportUtil 用 TAOBAO/QUNAR，两名同值
     /// </summary>
     public enum EnumTemplate
     {

@@ -200,7 +200,7 @@ namespace Robot.Tests
                 var grid = Field<DataGridViewX>("dgvFare");
                 Assert.Equal(1, grid.Rows.Count);
                 string log;
-                (export ?? ExportUtil1.Export)(template, grid, file, out log);
+                (export ?? PolicyExportUtil.Export)(template, grid, file, out log);
             }
             return file;
         }

@@ -25,7 +25,7 @@ namespace RobotSpider
     /// Holds no state: every member is static and all data arrives through the grid, the file name
     /// and the cache, so calls need no particular order.
     /// </summary>
-    public class ExportUtil1
+    public class PolicyExportUtil
     {
         /// <summary>
         /// templateType must be the exact, case-matching name of an EnumTemplate member; an unknown
