@@ -10,7 +10,7 @@ using RobotCommon;
 namespace RobotSpider
 {
     /// <summary>
-    /// 按列映射导出表格（ExportUtil 用），写文件交给 NopiHelper1
+    /// 按列映射导出表格（ExportUtil 用），写文件交给 NopiRowsHelper
     /// </summary>
     public static class NopiHelper
     {
@@ -30,7 +30,7 @@ namespace RobotSpider
             var rows = new Dictionary<int, List<Tuple<string, string>>>();
             foreach (DataGridViewRow g in dataGrid.Rows)
                 rows[g.Index] = columns.Select(c => Tuple.Create(c.Key, Value(c.Key, c.Value, g, cache))).ToList();
-            NopiHelper1.Export(rows, name, fileName, out log);
+            NopiRowsHelper.Export(rows, name, fileName, out log);
         }
 
         /// <summary>
