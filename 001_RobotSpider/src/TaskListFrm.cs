@@ -1,7 +1,7 @@
 /*
  * 任务列表：列出 config.db3 中的任务（BTaskUtil.Query），名称显示为 ConfigName【AnotherName】。
  * 新建/编辑打开 TaskConfigFrm（保存由它的 btnSave 完成），复制以新 GuidId 另存，隐藏/显示改 IsShow，
- * 删除按 GuidId 删除；启动/停止交给 TaskUtitl；分配用户打开 FrmUserSelect1。
+ * 删除按 GuidId 删除；启动/停止交给 TaskUtitl；分配用户打开 FrmTaskUserSelect。
  */
 using System;
 using System.Windows.Forms;
@@ -103,7 +103,7 @@ namespace RobotSpider
         void btnUser_Click(object sender, EventArgs e)
         {
             var plan = Selected;
-            if (plan != null) new FrmUserSelect1(plan.Id).ShowDialog();
+            if (plan != null) new FrmTaskUserSelect(plan.Id).ShowDialog();
         }
 
         private void AddButton(string text, int x, EventHandler click)

@@ -192,7 +192,7 @@ namespace Robot.Tests
             var role = _mark + "r";
             var a = AddUser("a");
             using (var roles = new FrmUserSelect(BSysUser.Instanse.Query(true), role))
-            using (var tasks = new FrmUserSelect1(_taskId))
+            using (var tasks = new FrmTaskUserSelect(_taskId))
             {
                 Call(roles, "BindTreeList");
                 Call(tasks, "BindTreeList");
@@ -219,7 +219,7 @@ namespace Robot.Tests
         {
             string a = AddUser("a"), b = AddUser("b"), c = AddUser("c");
             BTask.Instance.EditUserTaskObject(new List<UserTask> { new UserTask { Taskid = _taskId, UserId = a } }, _taskId);
-            using (var frm = new FrmUserSelect1(_taskId))
+            using (var frm = new FrmTaskUserSelect(_taskId))
             {
                 Call(frm, "BindTreeList");
                 Assert.Equal(new[] { a }, CheckedUsers(frm));
@@ -230,7 +230,7 @@ namespace Robot.Tests
                 Assert.Equal(b + "," + c, frm.Tag);
             }
             Assert.Equal(new[] { b, c }, BTask.Instance.Query(_taskId));
-            using (var frm = new FrmUserSelect1(_taskId))
+            using (var frm = new FrmTaskUserSelect(_taskId))
             {
                 Call(frm, "BindTreeList");
                 Assert.Equal(new[] { b, c }, CheckedUsers(frm));

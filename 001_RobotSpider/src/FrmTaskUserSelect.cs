@@ -30,7 +30,7 @@ namespace RobotSpider
     /// <summary>
     /// 选择用户界面
     /// </summary>
-    public class FrmUserSelect1 : Office2007Form
+    public class FrmTaskUserSelect : Office2007Form
     {
         /// <summary>
         /// Selected users as (key, display text) pairs; both items always hold the UserName, and
@@ -57,16 +57,16 @@ namespace RobotSpider
         /// <summary>
         /// A taskId of 0 is passed unchanged to both task queries and to the save call.
         /// </summary>
-        public FrmUserSelect1(int taskId=0)
+        public FrmTaskUserSelect(int taskId=0)
         {
             InitializeComponent();
             _taskId = taskId;
             _listSeletedUser = new List<Tuple<string, string>>();
             _listDelUser = new List<Tuple<string, string>>();
-            Load += FrmUserSelect_Load;
+            Load += FrmTaskUserSelect_Load;
         }
 
-        private void FrmUserSelect_Load(object sender, EventArgs e)
+        private void FrmTaskUserSelect_Load(object sender, EventArgs e)
         {
             // Invoke marshals BindTreeList back to the UI thread, which is still busy in this
             // handler, so the tree is built after Load returns and the queries run on the UI
@@ -499,7 +499,7 @@ namespace RobotSpider
             this.columnHeader1.Text = "已选用户";
             this.columnHeader1.Width = 120;
             // 
-            // FrmUserSelect1
+            // FrmTaskUserSelect
             // 
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
@@ -515,7 +515,7 @@ namespace RobotSpider
             this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "FrmUserSelect1";
+            this.Name = "FrmTaskUserSelect";
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "用户选择";
