@@ -94,7 +94,7 @@ namespace RobotSpider
         public FrmCTripEditor(ctrip qunar)
         {
             InitializeComponent();
-            Load += UrlAddFrm_Load;
+            Load += FrmCTripEditor_Load;
             _qunar = qunar;
             BindFormControl();
             Text = $@"政策维护,ID={qunar.id}";
@@ -131,7 +131,7 @@ namespace RobotSpider
         public FrmCTripEditor(ctrip qunar, List<Tuple<int, int, int>> listIds)
         {
             InitializeComponent();
-            Load += UrlAddFrm_Load;
+            Load += FrmCTripEditor_Load;
             _qunar = qunar;
             _listIds = listIds;
             BindFormControl();
@@ -151,7 +151,7 @@ namespace RobotSpider
         /// btnOk is also the form's AcceptButton, so pressing Enter comes through the same handler
         /// once this subscription exists.
         /// </summary>
-        private void UrlAddFrm_Load(object sender, EventArgs e)
+        private void FrmCTripEditor_Load(object sender, EventArgs e)
         {
             btnOk.Click += btnOk_Click;
         }

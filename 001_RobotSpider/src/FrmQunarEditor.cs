@@ -38,7 +38,7 @@ namespace RobotSpider
             // This must run before BindFormControl, because the bound controls are only created
             // here.
             InitializeComponent();
-            Load += UrlAddFrm_Load;
+            Load += FrmQunarEditor_Load;
             // _qunar must be assigned before BindFormControl, because every binding takes it as
             // the data source.
             _qunar = qunar;
@@ -54,7 +54,7 @@ namespace RobotSpider
         public FrmQunarEditor(qunar qunar, List<Tuple<int, int, int>> listIds)
         {
             InitializeComponent();
-            Load += UrlAddFrm_Load;
+            Load += FrmQunarEditor_Load;
             _qunar = qunar;
             _listIds = listIds;
             BindFormControl();
@@ -82,7 +82,7 @@ namespace RobotSpider
 
         #region 加载事件
 
-        private void UrlAddFrm_Load(object sender, EventArgs e)
+        private void FrmQunarEditor_Load(object sender, EventArgs e)
         {
             // The OK handler is attached at Load, so it is live only once the form is shown. The
             // Cancel button closes through the designer's DialogResult.Cancel.

@@ -31,7 +31,7 @@ namespace RobotSpider {
         public FrmTaoboEditor(taobao qunar) {
             InitializeComponent();
 
-            Load += UrlAddFrm_Load;
+            Load += FrmTaoboEditor_Load;
 
             _entry = qunar;
             BindFormControl();
@@ -44,7 +44,7 @@ namespace RobotSpider {
         public FrmTaoboEditor(taobao qunar, List<Tuple<int, int, int>> listIds) {
             InitializeComponent();
 
-            Load += UrlAddFrm_Load;
+            Load += FrmTaoboEditor_Load;
 
             _entry = qunar;
             _listIds = listIds;
@@ -68,7 +68,7 @@ namespace RobotSpider {
         /// <summary>
         /// The click handler is attached here rather than in the designer.
         /// </summary>
-        private void UrlAddFrm_Load(object sender, EventArgs e) {
+        private void FrmTaoboEditor_Load(object sender, EventArgs e) {
             btnOk.Click += btnOk_Click;
         }
 

@@ -79,7 +79,7 @@ namespace RobotSpider.Plugin.UI
         public UserPrivilegeEditFrm(SysUser urlBegin = null)
         {
             this.InitializeComponent();
-            this.Load += this.UrlAddFrm_Load;
+            this.Load += this.UserPrivilegeEditFrm_Load;
             _user = urlBegin?.Clone() ?? new SysUser();
             btnOk.Enabled = (urlBegin != null);
             cboOrg.DataSource = BSysOrg.Instance.Query(RobotCommon.UserInfo.OrgGuid);
@@ -90,7 +90,7 @@ namespace RobotSpider.Plugin.UI
         /// <summary>
         /// Both text boxes share one handler, so editing either field rechecks the pair together.
         /// </summary>
-        private void UrlAddFrm_Load(object sender, System.EventArgs e)
+        private void UserPrivilegeEditFrm_Load(object sender, System.EventArgs e)
         {
 
             btnOk.Click += this.btnOk_Click;
