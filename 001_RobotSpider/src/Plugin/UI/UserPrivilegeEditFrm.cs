@@ -33,7 +33,7 @@ namespace RobotSpider.Plugin.UI
         private DateTimeInput dtBegin;
         private LabelX labelX3;
         private TextBoxX txtIpAddress;
-        private TextBoxX textBoxX1;
+        private TextBoxX txtUserState;
         private LabelX labelX4;
         private LabelX labelX5;
         private TextBoxX txtUserId;
@@ -76,15 +76,15 @@ namespace RobotSpider.Plugin.UI
         /// txtUserName_TextChanged. The status code label and box show only when the logged-in
         /// user's name equals the fixed value.
         /// </summary>
-        public UserPrivilegeEditFrm(SysUser urlBegin = null)
+        public UserPrivilegeEditFrm(SysUser user = null)
         {
             this.InitializeComponent();
             this.Load += this.UserPrivilegeEditFrm_Load;
-            _user = urlBegin?.Clone() ?? new SysUser();
-            btnOk.Enabled = (urlBegin != null);
+            _user = user?.Clone() ?? new SysUser();
+            btnOk.Enabled = (user != null);
             cboOrg.DataSource = BSysOrg.Instance.Query(RobotCommon.UserInfo.OrgGuid);
             BindFormControl(_user);
-            labelX4.Visible = textBoxX1.Visible = RobotCommon.UserInfo.UserName == "sample_admin";
+            labelX4.Visible = txtUserState.Visible = RobotCommon.UserInfo.UserName == "sample_admin";
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace RobotSpider.Plugin.UI
             txtIpAddress.DataBindings.Add(new Binding("Text", obj, "IpAddress", true, DataSourceUpdateMode.OnPropertyChanged));
             // This binding stays active while the box is hidden, so UserState is still loaded and
             // written for other users.
-            textBoxX1.DataBindings.Add(new Binding("Text", obj, "UserState", true, DataSourceUpdateMode.OnPropertyChanged));
+            txtUserState.DataBindings.Add(new Binding("Text", obj, "UserState", true, DataSourceUpdateMode.OnPropertyChanged));
             txtUserId.DataBindings.Add(new Binding("Text", obj, "UserId", true, DataSourceUpdateMode.OnPropertyChanged));
             txtCreator.DataBindings.Add(new Binding("Text", obj, "Creator", true, DataSourceUpdateMode.OnPropertyChanged));
             txtCreateTime.DataBindings.Add(new Binding("Text", obj, "CreateTime", true, DataSourceUpdateMode.OnPropertyChanged));
@@ -219,7 +219,7 @@ namespace RobotSpider.Plugin.UI
             labelX6 = new LabelX();
             txtUserId = new TextBoxX();
             labelX5 = new LabelX();
-            textBoxX1 = new TextBoxX();
+            txtUserState = new TextBoxX();
             labelX4 = new LabelX();
             txtIpAddress = new TextBoxX();
             labelX3 = new LabelX();
@@ -272,7 +272,7 @@ namespace RobotSpider.Plugin.UI
             panelFir.Controls.Add(labelX6);
             panelFir.Controls.Add(txtUserId);
             panelFir.Controls.Add(labelX5);
-            panelFir.Controls.Add(textBoxX1);
+            panelFir.Controls.Add(txtUserState);
             panelFir.Controls.Add(labelX4);
             panelFir.Controls.Add(txtIpAddress);
             panelFir.Controls.Add(labelX3);
@@ -532,15 +532,15 @@ namespace RobotSpider.Plugin.UI
             labelX5.Size = new System.Drawing.Size(56, 18);
             labelX5.TabIndex = 2;
             labelX5.Text = "真实姓名";
-            // textBoxX1
-            textBoxX1.Border.Class = "TextBoxBorder";
-            textBoxX1.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            textBoxX1.Location = new System.Drawing.Point(296, 146);
-            textBoxX1.Name = "textBoxX1";
-            textBoxX1.PreventEnterBeep = true;
-            textBoxX1.Size = new System.Drawing.Size(150, 21);
-            textBoxX1.TabIndex = 18;
-            textBoxX1.WatermarkText = "状态码区别用户";
+            // txtUserState
+            txtUserState.Border.Class = "TextBoxBorder";
+            txtUserState.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtUserState.Location = new System.Drawing.Point(296, 146);
+            txtUserState.Name = "txtUserState";
+            txtUserState.PreventEnterBeep = true;
+            txtUserState.Size = new System.Drawing.Size(150, 21);
+            txtUserState.TabIndex = 18;
+            txtUserState.WatermarkText = "状态码区别用户";
             // labelX4
             labelX4.AutoSize = true;
             labelX4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
