@@ -3,7 +3,7 @@
  * that record or a batch of new records built from its values. The constructors must call
  * InitializeComponent before BindFormControl, because the bindings attach to controls that
  * InitializeComponent creates. While the dialog is open, every bound control writes straight into
- * the shared _qunar instance. The two check boxes are not bound; btnOk_Click converts them to the
+ * the shared _entry instance. The two check boxes are not bound; btnOk_Click converts them to the
  * stored 是/否 strings. On OK the saved object or list is placed in Tag and DialogResult becomes OK,
  * which is how the caller gets the result.
  */
@@ -28,7 +28,7 @@ namespace RobotSpider
         /// later cancelled. In batch mode it also serves as the template whose field values are
         /// copied.
         /// </summary>
-        private readonly ctrip _qunar;
+        private readonly ctrip _entry;
         /// <summary>
         /// Null selects single-record mode. Otherwise each tuple supplies the LinkId (Item1) and id
         /// (Item2) of one record in the batch.
@@ -91,13 +91,13 @@ namespace RobotSpider
         /// Single-record constructor. Unlike the batch constructor, it puts the record id in the
         /// title and wires the check-box handlers that fill in the currencies.
         /// </summary>
-        public FrmCTripEditor(ctrip qunar)
+        public FrmCTripEditor(ctrip entry)
         {
             InitializeComponent();
             Load += FrmCTripEditor_Load;
-            _qunar = qunar;
+            _entry = entry;
             BindFormControl();
-            Text = $@"政策维护,ID={qunar.id}";
+            Text = $@"政策维护,ID={entry.id}";
             // These handlers are subscribed after BindFormControl has set the initial Checked
             // states, so they do not run during loading. A record's stored currencies are
             // therefore not overwritten with CNY or blanked just by opening it.
@@ -109,7 +109,7 @@ namespace RobotSpider
         /// <summary>
         /// Ticking the box puts CNY in the currency box; unticking it clears the box. The currency
         /// box is bound with OnPropertyChanged, so the new text also reaches AllReturnCurrency on
-        /// _qunar.
+        /// _entry.
         /// </summary>
         private void ckIsAllReturnTicket_CheckedChangedEx(object sender, CheckBoxXChangeEventArgs e)
         {
@@ -128,11 +128,11 @@ namespace RobotSpider
         /// Batch constructor. It keeps the designer title and does not wire the currency handlers,
         /// so in this mode ticking a box leaves the currency text unchanged.
         /// </summary>
-        public FrmCTripEditor(ctrip qunar, List<Tuple<int, int, int>> listIds)
+        public FrmCTripEditor(ctrip entry, List<Tuple<int, int, int>> listIds)
         {
             InitializeComponent();
             Load += FrmCTripEditor_Load;
-            _qunar = qunar;
+            _entry = entry;
             _listIds = listIds;
             BindFormControl();
         }
@@ -164,12 +164,12 @@ namespace RobotSpider
             var isAllBack = ckIsAllReturnTicket.Checked ? "是" : "否";
             if (_listIds == null)
             {
-                _qunar.IsGoChange = isGo;
-                _qunar.IsAllReturnTicket = isAllBack;
-                // The edits are already on _qunar through the bindings; only the two flags need
+                _entry.IsGoChange = isGo;
+                _entry.IsAllReturnTicket = isAllBack;
+                // The edits are already on _entry through the bindings; only the two flags need
                 // setting before the save.
-                BCtrip.Instance.EditObject(_qunar);
-                Tag = _qunar;
+                BCtrip.Instance.EditObject(_entry);
+                Tag = _entry;
             }
             else
             {
@@ -183,32 +183,32 @@ namespace RobotSpider
                 {
                     id = k.Item2,
                     LinkId = k.Item1,
-                    AirType = _qunar.AirType,
-                    AvailableFlights = _qunar.AvailableFlights,
-                    Taxes = _qunar.Taxes,
-                    Leg = _qunar.Leg,
-                    NoBabySeatPrice = _qunar.NoBabySeatPrice,
-                    NoBabySeatTaxes = _qunar.NoBabySeatTaxes,
-                    ApplyNation = _qunar.ApplyNation,
-                    ExceptNation = _qunar.ExceptNation,
-                    PassengersAge = _qunar.PassengersAge,
-                    Rebate = _qunar.Rebate,
-                    StayMoney = _qunar.StayMoney,
+                    AirType = _entry.AirType,
+                    AvailableFlights = _entry.AvailableFlights,
+                    Taxes = _entry.Taxes,
+                    Leg = _entry.Leg,
+                    NoBabySeatPrice = _entry.NoBabySeatPrice,
+                    NoBabySeatTaxes = _entry.NoBabySeatTaxes,
+                    ApplyNation = _entry.ApplyNation,
+                    ExceptNation = _entry.ExceptNation,
+                    PassengersAge = _entry.PassengersAge,
+                    Rebate = _entry.Rebate,
+                    StayMoney = _entry.StayMoney,
                     IsGoChange = isGo,
-                    GoChangePrice = _qunar.GoChangePrice,
-                    GoCurrency = _qunar.GoCurrency,
+                    GoChangePrice = _entry.GoChangePrice,
+                    GoCurrency = _entry.GoCurrency,
                     IsAllReturnTicket = isAllBack,
-                    AllReturnPrice = _qunar.AllReturnPrice,
-                    AllReturnCurrency = _qunar.AllReturnCurrency,
-                    NoShow = _qunar.NoShow,
-                    RemarksTicket = _qunar.RemarksTicket,
-                    JobsTime = _qunar.JobsTime,
-                    Schedule = _qunar.Schedule,
-                    ProductType = _qunar.ProductType,
-                    FlightNumber = _qunar.FlightNumber,
-                    ShippingSpace = _qunar.ShippingSpace,
-                    TravelDates = _qunar.TravelDates,
-                    SaleStock = _qunar.SaleStock
+                    AllReturnPrice = _entry.AllReturnPrice,
+                    AllReturnCurrency = _entry.AllReturnCurrency,
+                    NoShow = _entry.NoShow,
+                    RemarksTicket = _entry.RemarksTicket,
+                    JobsTime = _entry.JobsTime,
+                    Schedule = _entry.Schedule,
+                    ProductType = _entry.ProductType,
+                    FlightNumber = _entry.FlightNumber,
+                    ShippingSpace = _entry.ShippingSpace,
+                    TravelDates = _entry.TravelDates,
+                    SaleStock = _entry.SaleStock
                 }));
                 BCtrip.Instance.EditObject(list);
                 Tag = list;
@@ -221,7 +221,7 @@ namespace RobotSpider
         /// Clears any existing bindings on the listed controls before adding new ones. Adding a
         /// second binding for the same control property throws, so this makes repeated calls
         /// possible. The numeric inputs bind their Value and the text boxes bind Text. Every
-        /// binding writes back to _qunar as soon as the control's property changes.
+        /// binding writes back to _entry as soon as the control's property changes.
         /// </summary>
         private void BindFormControl()
         {
@@ -249,34 +249,34 @@ namespace RobotSpider
                 txtSaleStock,
                 txtPassengersAge
             });
-            txtAvailableFlights.DataBindings.Add("Text", _qunar, "AvailableFlights", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtAvailableFlights.DataBindings.Add("Text", _entry, "AvailableFlights", true, DataSourceUpdateMode.OnPropertyChanged);
             // DoubleInput exposes the number through Value, so Taxes is bound to Value rather than
             // Text, like Rebate and StayMoney below.
-            txtTaxes.DataBindings.Add("Value", _qunar, "Taxes", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtLeg.DataBindings.Add("Text", _qunar, "Leg", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtNoBabySeatPrice.DataBindings.Add("Text", _qunar, "NoBabySeatPrice", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtNoBabySeatTaxes.DataBindings.Add("Text", _qunar, "NoBabySeatTaxes", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtApplyNation.DataBindings.Add("Text", _qunar, "ApplyNation", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtExceptNation.DataBindings.Add("Text", _qunar, "ExceptNation", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtRebate.DataBindings.Add("Value", _qunar, "Rebate", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtStayMoney.DataBindings.Add("Value", _qunar, "StayMoney", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtGoChangePrice.DataBindings.Add("Text", _qunar, "GoChangePrice", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtGoCurrency.DataBindings.Add("Text", _qunar, "GoCurrency", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtAllReturnPrice.DataBindings.Add("Text", _qunar, "AllReturnPrice", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtAllReturnCurrency.DataBindings.Add("Text", _qunar, "AllReturnCurrency", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtNoShow.DataBindings.Add("Text", _qunar, "NoShow", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtRemarksTicket.DataBindings.Add("Text", _qunar, "RemarksTicket", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtJobsTime.DataBindings.Add("Text", _qunar, "JobsTime", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtSchedule.DataBindings.Add("Text", _qunar, "Schedule", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtSaleStock.DataBindings.Add("Text", _qunar, "SaleStock", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtPassengersAge.DataBindings.Add("Text", _qunar, "PassengersAge", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtTaxes.DataBindings.Add("Value", _entry, "Taxes", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtLeg.DataBindings.Add("Text", _entry, "Leg", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtNoBabySeatPrice.DataBindings.Add("Text", _entry, "NoBabySeatPrice", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtNoBabySeatTaxes.DataBindings.Add("Text", _entry, "NoBabySeatTaxes", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtApplyNation.DataBindings.Add("Text", _entry, "ApplyNation", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtExceptNation.DataBindings.Add("Text", _entry, "ExceptNation", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtRebate.DataBindings.Add("Value", _entry, "Rebate", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtStayMoney.DataBindings.Add("Value", _entry, "StayMoney", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtGoChangePrice.DataBindings.Add("Text", _entry, "GoChangePrice", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtGoCurrency.DataBindings.Add("Text", _entry, "GoCurrency", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtAllReturnPrice.DataBindings.Add("Text", _entry, "AllReturnPrice", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtAllReturnCurrency.DataBindings.Add("Text", _entry, "AllReturnCurrency", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtNoShow.DataBindings.Add("Text", _entry, "NoShow", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtRemarksTicket.DataBindings.Add("Text", _entry, "RemarksTicket", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtJobsTime.DataBindings.Add("Text", _entry, "JobsTime", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtSchedule.DataBindings.Add("Text", _entry, "Schedule", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtSaleStock.DataBindings.Add("Text", _entry, "SaleStock", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtPassengersAge.DataBindings.Add("Text", _entry, "PassengersAge", true, DataSourceUpdateMode.OnPropertyChanged);
 
 
             //绑定checkbox
-            ckIsGoChange.Checked = _qunar.IsGoChange == "是";
+            ckIsGoChange.Checked = _entry.IsGoChange == "是";
             // The check boxes count as checked only when the stored string is exactly 是; null or
             // any other text leaves them unchecked.
-            ckIsAllReturnTicket.Checked = _qunar.IsAllReturnTicket == "是";
+            ckIsAllReturnTicket.Checked = _entry.IsAllReturnTicket == "是";
 
         }
 

@@ -28,25 +28,25 @@ namespace RobotSpider {
         /// </summary>
         private readonly List<Tuple<int, int, int>> _listIds;
 
-        public FrmTaoboEditor(taobao qunar) {
+        public FrmTaoboEditor(taobao entry) {
             InitializeComponent();
 
             Load += FrmTaoboEditor_Load;
 
-            _entry = qunar;
+            _entry = entry;
             BindFormControl();
             // Only the single-entity constructor puts the id in the title; the batch constructor
             // keeps the designer title.
-            Text = string.Format("政策维护,ID={0}", qunar.id);
+            Text = string.Format("政策维护,ID={0}", entry.id);
             
         }
 
-        public FrmTaoboEditor(taobao qunar, List<Tuple<int, int, int>> listIds) {
+        public FrmTaoboEditor(taobao entry, List<Tuple<int, int, int>> listIds) {
             InitializeComponent();
 
             Load += FrmTaoboEditor_Load;
 
-            _entry = qunar;
+            _entry = entry;
             _listIds = listIds;
             BindFormControl();
             
