@@ -128,7 +128,7 @@ namespace RobotSpider {
         /// KeyData must equal exactly Ctrl+C, so Ctrl+Shift+C does nothing. A blank cell returns
         /// early and leaves the clipboard as it was.
         /// </summary>
-        private void superGridControl1_KeyDown( object sender, KeyEventArgs e ) {
+        private void dgvFileList_KeyDown( object sender, KeyEventArgs e ) {
             switch ( e.KeyData ) {
                 case Keys.Control | Keys.C:
                     GridCell cell = dgvFileList.PrimaryGrid.ActiveCell;
@@ -288,7 +288,7 @@ namespace RobotSpider {
             dgvFileList.Size = new Size( 694, 195 );
             dgvFileList.TabIndex = 1;
             dgvFileList.Text = "dgvFileList";
-            dgvFileList.KeyDown += superGridControl1_KeyDown;
+            dgvFileList.KeyDown += dgvFileList_KeyDown;
             // gridColumn1
             gridColumn1.CellStyles.Default.Alignment = Alignment.MiddleLeft;
             gridColumn1.HeaderText = "文件名";
