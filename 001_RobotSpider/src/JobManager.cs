@@ -280,8 +280,7 @@ namespace RobotSpider
 
         public AJob GetJobBuilder(IJobExecutionContext context)
         {
-            var result = GetJob(context.JobDetail);
-            return result;
+            return GetJob(context.JobDetail);
         }
 
         /// <summary>
@@ -293,8 +292,7 @@ namespace RobotSpider
             var jobDetail = job.CreateJobDetail();
             jobDetail = this._scheduler.GetJobDetail(jobDetail.Key);
             if (jobDetail == null) return null;
-            var builder = this.GetJob(jobDetail);
-            return builder.EnumJobExcuteState;
+            return this.GetJob(jobDetail).EnumJobExcuteState;
         }
     }
 }

@@ -119,9 +119,8 @@ namespace RobotSpider {
         /// </summary>
         private string FormatNodeText( SpiderConfig t ) {
             if ( t == null ) return "";
-            var text = string.Format(
+            return string.Format(
                 "{0}{1}", t.ConfigName.Trim(), string.IsNullOrWhiteSpace( t.AnotherName ) ? "" : "【" + t.AnotherName.Trim() + "】" );
-            return text;
         }
 
         /// <summary>

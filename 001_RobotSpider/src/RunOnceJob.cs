@@ -20,11 +20,10 @@ namespace RobotSpider
         {
             // A repeat count of 0 means a single firing, so the three-second interval never comes
             // into play. FireNow runs a missed firing as soon as the scheduler can.
-            ITrigger trigger = new SimpleTriggerImpl(TriggerName, TriggerGroup, JobName, JobGroup, DateTimeOffset.Now, null, 0, TimeSpan.FromSeconds(3))
+            return new SimpleTriggerImpl(TriggerName, TriggerGroup, JobName, JobGroup, DateTimeOffset.Now, null, 0, TimeSpan.FromSeconds(3))
                                    {
                                        MisfireInstruction = MisfireInstruction.SimpleTrigger.FireNow
                                    };
-            return trigger;
         }
     }
 }

@@ -257,7 +257,7 @@ namespace RobotSpider.Plugin.UI
             // Defaults for a new task: today's date as BeginTime in yyyy-MM-dd form, Interval 10,
             // DateOffset 90, an empty start address list, and a brush setting of the sensible wish
             // list with saving on and TopBuyer 10.
-            var plan = t ?? new TaskPlan()
+            _plan = t ?? new TaskPlan()
             {
                 GuidId = id,
                 Task = new SpiderConfig()
@@ -279,7 +279,6 @@ namespace RobotSpider.Plugin.UI
                     }
                 }
             };
-            _plan = plan;
             // A plan passed in may lack ParamSetting or BrushSetting; both are filled with the
             // same defaults a new plan gets, so later code such as SelectBrushType can dereference
             // them without null checks.
@@ -487,8 +486,7 @@ namespace RobotSpider.Plugin.UI
         {
             string UrlGrid = txtImageUrl.Text.Trim();
             if (string.IsNullOrEmpty(UrlGrid)) return;
-            bool resurt = Regex.IsMatch(UrlGrid, @"http(s)?://([\w-]+\.)+[\w-]+(\[\w-.\?%&=]*)?");
-            if (resurt) return;
+            if (Regex.IsMatch(UrlGrid, @"http(s)?://([\w-]+\.)+[\w-]+(\[\w-.\?%&=]*)?")) return;
 
             MessageBox.Show("地址格式有误，请重新输入。http://www 或者 https://www 开始", "提示");
             txtImageUrl.Focus();
