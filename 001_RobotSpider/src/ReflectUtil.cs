@@ -163,7 +163,7 @@ namespace RobotSpider
         }
         #endregion
 
-        #region vvv
+        #region enum
 
         /// <summary>
         /// 创建枚举属性值对应名称集合

@@ -244,13 +244,13 @@ namespace RobotSpider.Plugin.UI
             if (webBrowser1.Document == null) return;
             // The captcha is taken to be the page's first img element; with no images the page is
             // left as loaded.
-            var liImgEvn = webBrowser1.Document.GetElementsByTagName("img");
+            var listImg = webBrowser1.Document.GetElementsByTagName("img");
 
-            if (liImgEvn.Count == 0) return;
-            string imgEv0 = liImgEvn[0].OuterHtml;
+            if (listImg.Count == 0) return;
+            string imgHtml = listImg[0].OuterHtml;
             // The browser's content is replaced with just that image, and the negative top margin
             // shifts it up inside the small browser area.
-            webBrowser1.DocumentText = string.Format("<div style=\"margin-top:-12px;\">{0}</div>", imgEv0);
+            webBrowser1.DocumentText = string.Format("<div style=\"margin-top:-12px;\">{0}</div>", imgHtml);
         }
 
         /// <summary>

@@ -444,8 +444,8 @@ namespace RobotSpider.Plugin.UI
         /// </summary>
         private void FillFormControl()
         {
-            var reSemantDt = RobotCommon.EnumUtil.Enum2Table<TranslateTypeEnum>();
-            reSemantDt.TableName = "Transelate";
+            var translateDt = RobotCommon.EnumUtil.Enum2Table<TranslateTypeEnum>();
+            translateDt.TableName = "Transelate";
 
 
             string typeIds = RobotCommon.AppUtil.Instance.TranslateType;
@@ -455,7 +455,7 @@ namespace RobotSpider.Plugin.UI
             if (string.IsNullOrWhiteSpace(typeIds)) typeIds = "-1";
 
             DataView dv = new DataView();
-            dv.Table = reSemantDt;
+            dv.Table = translateDt;
             dv.RowFilter = string.Format("Id in({0})", typeIds);
 
             // ToTable copies the filtered rows into a new table, so the combo is bound to the
@@ -484,9 +484,9 @@ namespace RobotSpider.Plugin.UI
         /// </summary>
         void txtImageUrl_LostFocus(object sender, EventArgs e)
         {
-            string UrlGrid = txtImageUrl.Text.Trim();
-            if (string.IsNullOrEmpty(UrlGrid)) return;
-            if (Regex.IsMatch(UrlGrid, @"http(s)?://([\w-]+\.)+[\w-]+(\[\w-.\?%&=]*)?")) return;
+            string imageUrl = txtImageUrl.Text.Trim();
+            if (string.IsNullOrEmpty(imageUrl)) return;
+            if (Regex.IsMatch(imageUrl, @"http(s)?://([\w-]+\.)+[\w-]+(\[\w-.\?%&=]*)?")) return;
 
             MessageBox.Show("地址格式有误，请重新输入。http://www 或者 https://www 开始", "提示");
             txtImageUrl.Focus();
