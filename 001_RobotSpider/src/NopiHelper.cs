@@ -23,9 +23,9 @@ namespace RobotSpider
         /// <param name="name">工作表名</param>
         /// <param name="fileName">文件名</param>
         /// <param name="log">导出结果</param>
-        /// <param name="name2">调用方传同一模版名</param>
+        /// <param name="templateName">调用方传同一模版名</param>
         public static void Export(Dictionary<string, Tuple<string, string>> columns, DataGridViewX dataGrid,
-            Dictionary<string, string> cache, string name, string fileName, out string log, string name2 = null)
+            Dictionary<string, string> cache, string name, string fileName, out string log, string templateName = null)
         {
             var rows = new Dictionary<int, List<Tuple<string, string>>>();
             foreach (DataGridViewRow g in dataGrid.Rows)

@@ -38,11 +38,11 @@ namespace RobotSpider
             log = "";
             try
             {
-                var templateType1 = (EnumTemplate)Enum.Parse(typeof(EnumTemplate), templateType);
+                var template = (EnumTemplate)Enum.Parse(typeof(EnumTemplate), templateType);
                 // The cache maps three-letter airport codes to city names; two exporters translate
                 // codes with it, while the third writes the raw codes and so never receives it.
                 Dictionary<string, string> dicCache = CommCache.Instance.GetTValue<Dictionary<string, string>>(CommCache.EnumCacheType.FlightCode);
-                switch (templateType1)
+                switch (template)
                 {
                     case EnumTemplate.CTRIP:
                         Export2Ctrip(dataGrid, fileName, dicCache, out log);
