@@ -25,7 +25,7 @@ namespace RobotSpider.Plugin.UI
             this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             this.superTabControlPanel2.Controls.Add(this.panelEx3);
             this.superTabControlPanel2.Controls.Add(this.txtParseClass);
-            this.superTabControlPanel2.Controls.Add(this.labelX25);
+            this.superTabControlPanel2.Controls.Add(this.lbParseClass);
             this.superTabControlPanel2.Controls.Add(this.groupPanel2);
             this.superTabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.superTabControlPanel2.Location = new System.Drawing.Point(0, 32);

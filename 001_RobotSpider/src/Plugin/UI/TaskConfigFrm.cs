@@ -87,7 +87,7 @@ namespace RobotSpider.Plugin.UI
         private DevComponents.DotNetBar.LabelX labelX23;
         private DevComponents.DotNetBar.LabelX labelX24;
         private DevComponents.DotNetBar.Controls.TextBoxX txtParseClass;
-        private DevComponents.DotNetBar.LabelX labelX25;
+        private DevComponents.DotNetBar.LabelX lbParseClass;
         private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel3;
         private DevComponents.DotNetBar.SuperTabItem superTabAir;
         private DevComponents.DotNetBar.LabelX labelX28;
@@ -318,7 +318,7 @@ namespace RobotSpider.Plugin.UI
 
             // Only privileged users may toggle data clearing or see the parse class field and its
             // label; everyone else also gets a read-only config name.
-            chIsClear.Enabled = txtParseClass.Visible = labelX25.Visible = vaild;
+            chIsClear.Enabled = txtParseClass.Visible = lbParseClass.Visible = vaild;
 
             txtConfigName.ReadOnly = !vaild;
 

@@ -34,7 +34,7 @@ namespace RobotSpider.Plugin.UI
         private LabelX labelX3;
         private TextBoxX txtIpAddress;
         private TextBoxX txtUserState;
-        private LabelX labelX4;
+        private LabelX lbUserState;
         private LabelX labelX5;
         private TextBoxX txtUserId;
         private LabelX labelX6;
@@ -84,7 +84,7 @@ namespace RobotSpider.Plugin.UI
             btnOk.Enabled = (user != null);
             cboOrg.DataSource = BSysOrg.Instance.Query(RobotCommon.UserInfo.OrgGuid);
             BindFormControl(_user);
-            labelX4.Visible = txtUserState.Visible = RobotCommon.UserInfo.UserName == "sample_admin";
+            lbUserState.Visible = txtUserState.Visible = RobotCommon.UserInfo.UserName == "sample_admin";
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace RobotSpider.Plugin.UI
             txtUserId = new TextBoxX();
             labelX5 = new LabelX();
             txtUserState = new TextBoxX();
-            labelX4 = new LabelX();
+            lbUserState = new LabelX();
             txtIpAddress = new TextBoxX();
             labelX3 = new LabelX();
             dtEnd = new DateTimeInput();
@@ -273,7 +273,7 @@ namespace RobotSpider.Plugin.UI
             panelFir.Controls.Add(txtUserId);
             panelFir.Controls.Add(labelX5);
             panelFir.Controls.Add(txtUserState);
-            panelFir.Controls.Add(labelX4);
+            panelFir.Controls.Add(lbUserState);
             panelFir.Controls.Add(txtIpAddress);
             panelFir.Controls.Add(labelX3);
             panelFir.Controls.Add(dtEnd);
@@ -541,14 +541,14 @@ namespace RobotSpider.Plugin.UI
             txtUserState.Size = new System.Drawing.Size(150, 21);
             txtUserState.TabIndex = 18;
             txtUserState.WatermarkText = "状态码区别用户";
-            // labelX4
-            labelX4.AutoSize = true;
-            labelX4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            labelX4.Location = new System.Drawing.Point(248, 147);
-            labelX4.Name = "labelX4";
-            labelX4.Size = new System.Drawing.Size(44, 18);
-            labelX4.TabIndex = 18;
-            labelX4.Text = "状态码";
+            // lbUserState
+            lbUserState.AutoSize = true;
+            lbUserState.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            lbUserState.Location = new System.Drawing.Point(248, 147);
+            lbUserState.Name = "lbUserState";
+            lbUserState.Size = new System.Drawing.Size(44, 18);
+            lbUserState.TabIndex = 18;
+            lbUserState.Text = "状态码";
             // txtIpAddress
             txtIpAddress.Border.Class = "TextBoxBorder";
             txtIpAddress.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
