@@ -244,7 +244,7 @@ namespace RobotSpider
                 // Each descendant user is registered here, but the clicked node itself is not;
                 // SetCheckedParentNodes registers it.
                 n.CheckState = check;
-                AddRemoveSelectedTaskNodes(n);
+                AddRemoveSelectedUserNodes(n);
                 SetCheckedChildNodes(n, check);
             }
         }
@@ -278,14 +278,14 @@ namespace RobotSpider
             // Registers the node that started this step, which is how a clicked user reaches the
             // side list; when recursion reaches the root it has no SysUser and this call does
             // nothing.
-            AddRemoveSelectedTaskNodes(node);
+            AddRemoveSelectedUserNodes(node);
             SetCheckedParentNodes(node.ParentNode, check);
         }
 
         /// <summary>
         /// 添加和移除用户
         /// </summary>
-        private void AddRemoveSelectedTaskNodes(TreeListNode node)
+        private void AddRemoveSelectedUserNodes(TreeListNode node)
         {
             var sysUser = node.Tag as SysUser;
             if (sysUser == null) return;

@@ -2,7 +2,7 @@
  * Shows a role's membership as a checkable user tree beside a list of chosen users, and saves the
  * changes on OK. On load, BindTreeList builds one root with every user beneath it, reads the
  * role's current rights and pre-checks the matching users. Each check click goes through
- * AfterCheckNode into the child and parent walkers. Those walkers call AddRemoveSelectedTaskNodes,
+ * AfterCheckNode into the child and parent walkers. Those walkers call AddRemoveSelectedUserNodes,
  * which keeps the list view, _listSeletedUser and _listDelUser in step. btnOk_Click turns those
  * two lists into SysUserRight records for the role, and FindNodes steps through name matches on
  * each Enter press.
@@ -217,7 +217,7 @@ namespace RobotSpider
                 // Children get only the name column; a null parent would add a top-level node with
                 // 0 in the second column.
                 var node = pNode != null ? pNode.TreeList.AppendNode(new object[] { text }, pNode) : treeList.AppendNode(new object[] { text, 0 }, null);
-                // The SysUser Tag marks the node as a user for AddRemoveSelectedTaskNodes and
+                // The SysUser Tag marks the node as a user for AddRemoveSelectedUserNodes and
                 // SetSelectedUserNodes.
                 node.Tag = g;
             });
@@ -236,7 +236,7 @@ namespace RobotSpider
                 // Each descendant takes the clicked state and is synced with the chosen list
                 // before its own children are visited.
                 n.CheckState = check;
-                AddRemoveSelectedTaskNodes(n);
+                AddRemoveSelectedUserNodes(n);
                 SetCheckedChildNodes(n, check);
             }
         }
@@ -279,7 +279,7 @@ namespace RobotSpider
 
             // Syncs the node at each level; the root has no SysUser Tag, so the call does nothing
             // there.
-            AddRemoveSelectedTaskNodes(node);
+            AddRemoveSelectedUserNodes(node);
 
             SetCheckedParentNodes(node.ParentNode, check);
         }
@@ -289,7 +289,7 @@ namespace RobotSpider
         /// 用户节点加载/删除已选用户
         /// </summary>
         /// <param name="node"></param>
-        private void AddRemoveSelectedTaskNodes(TreeListNode node)
+        private void AddRemoveSelectedUserNodes(TreeListNode node)
         {
             var v = node.Tag as SysUser;
             if (v == null) return;
