@@ -3,7 +3,7 @@
  * name string. Each template method fills a dictionary that maps an output column header to a pair
  * of strings: the first is a source column name such as 航班号, or empty, and the second is a literal
  * value. It then passes that dictionary, the grid and a cached string dictionary to
- * NopiHelper.Export, which does the writing. Export is the only public entry point and turns any
+ * NpoiHelper.Export, which does the writing. Export is the only public entry point and turns any
  * exception into the log text. The CTRIP template writes three files named after the one chosen
  * file.
  */
@@ -80,7 +80,7 @@ namespace RobotSpider
             dits.Add("始发地城市", Tuple.Create<string, string>("出发机场三字码", ""));
             dits.Add("目的地城市", Tuple.Create<string, string>("到达机场三字码", ""));
             // One of the few entries that sets both a source column and a literal (today's date
-            // followed by "~"). The map passes both strings to NopiHelper.Export, which decides
+            // followed by "~"). The map passes both strings to NpoiHelper.Export, which decides
             // how they are combined.
             dits.Add("销售时间段", Tuple.Create<string, string>("起飞日期", pubDate + "~"));
             dits.Add("最晚出票时限", Tuple.Create<string, string>("", ""));
@@ -110,7 +110,7 @@ namespace RobotSpider
             var airline = CommCache.Instance.GetTValue<Dictionary<string, string>>(CommCache.EnumCacheType.ALL);
             // The template name is passed a second time as the optional last argument; the TTS
             // call and the 航班号管理 call leave that argument out.
-            NopiHelper.Export(dits, dataGrid, airline, "淘宝包机切位", fileName, out log, "淘宝包机切位");
+            NpoiHelper.Export(dits, dataGrid, airline, "淘宝包机切位", fileName, out log, "淘宝包机切位");
         }
 
 
@@ -176,7 +176,7 @@ namespace RobotSpider
 
             var airline = CommCache.Instance.GetTValue<Dictionary<string, string>>(CommCache.EnumCacheType.ALL);
             // log is assigned by this call and then returned unchanged through Export.
-            NopiHelper.Export(dits, dataGrid, airline, "去哪自有单程模版", fileName, out log);
+            NpoiHelper.Export(dits, dataGrid, airline, "去哪自有单程模版", fileName, out log);
         }
 
 
@@ -209,7 +209,7 @@ namespace RobotSpider
             string exportFile = fileName.Replace(fInfo.Extension, "-库存信息" + fInfo.Extension);
             var airline = CommCache.Instance.GetTValue<Dictionary<string, string>>(CommCache.EnumCacheType.ALL);
             // The airline value fetched here is reused by the two later writes in this method.
-            NopiHelper.Export(dits, dataGrid, airline, "库存信息", exportFile, out log, "库存信息");
+            NpoiHelper.Export(dits, dataGrid, airline, "库存信息", exportFile, out log, "库存信息");
 
 
             //航班管理 
@@ -232,7 +232,7 @@ namespace RobotSpider
             exportFile = fileName.Replace(fInfo.Extension, "-航班号管理" + fInfo.Extension);
             // Overwrites the log from the first write, so only the last write's log reaches the
             // caller.
-            NopiHelper.Export(dits, dataGrid, airline, "航班号管理", exportFile,out log);
+            NpoiHelper.Export(dits, dataGrid, airline, "航班号管理", exportFile,out log);
 
 
             //私有运价
@@ -300,7 +300,7 @@ namespace RobotSpider
 
             exportFile = fileName.Replace(fInfo.Extension, "-单程私有运价" + fInfo.Extension);
             // Its log is the one Export returns for the whole CTRIP export.
-            NopiHelper.Export(dits, dataGrid, airline, "单程私有运价", exportFile, out log, "单程私有运价");
+            NpoiHelper.Export(dits, dataGrid, airline, "单程私有运价", exportFile, out log, "单程私有运价");
         }
     }
 }

@@ -4,7 +4,7 @@
  * Each exporter walks every grid row, matches the row's id1 cell against the saved settings list
  * kept in the grid's Tag, and builds an ordered list of column-name/value pairs. A non-blank saved
  * value wins; otherwise a grid cell or a fixed default fills the column. Rows are keyed by the id
- * cell so a repeated id is written once, the finished dictionaries go to NopiRowsHelper.Export, and
+ * cell so a repeated id is written once, the finished dictionaries go to NpoiRowsHelper.Export, and
  * any exception ends the export and becomes the log text.
  */
 using DevComponents.DotNetBar;
@@ -221,9 +221,9 @@ namespace RobotSpider
                  if (listResult.ContainsKey(id)) return;
                  listResult.Add(id, rdata);
              });
-            // Hands all rows to NopiRowsHelper.Export under a fixed template name; log receives
+            // Hands all rows to NpoiRowsHelper.Export under a fixed template name; log receives
             // whatever that call reports.
-            NopiRowsHelper.Export(listResult, "淘宝包机切位", fileName, out log);
+            NpoiRowsHelper.Export(listResult, "淘宝包机切位", fileName, out log);
         }
 
         /// <summary>
@@ -346,8 +346,8 @@ namespace RobotSpider
                  if (listResult.ContainsKey(id)) return;
                  listResult.Add(id, rdata);
              });
-            // log receives whatever NopiRowsHelper.Export reports for this single file.
-            NopiRowsHelper.Export(listResult, "去哪自有单程模版", fileName, out log);
+            // log receives whatever NpoiRowsHelper.Export reports for this single file.
+            NpoiRowsHelper.Export(listResult, "去哪自有单程模版", fileName, out log);
         }
 
         /// <summary>
@@ -563,13 +563,13 @@ namespace RobotSpider
             // out.xlsx becomes out-库存信息.xlsx. A name with no extension has an empty Extension, and
             // Replace with an empty old value throws, ending the export through Export's catch.
             var fileName1 = fileName.Replace(fInfo.Extension, "-库存信息" + fInfo.Extension);
-            NopiRowsHelper.Export(listResult, "库存信息", fileName1, out log);
+            NpoiRowsHelper.Export(listResult, "库存信息", fileName1, out log);
             var fileName2 = fileName.Replace(fInfo.Extension, "-航班号管理" + fInfo.Extension);
             // Each call overwrites log, so after the third export it holds only what the last call
             // reported.
-            NopiRowsHelper.Export(listResult1, "航班号管理", fileName2, out log);
+            NpoiRowsHelper.Export(listResult1, "航班号管理", fileName2, out log);
             var fileName3 = fileName.Replace(fInfo.Extension, "-单程私有运价" + fInfo.Extension);
-            NopiRowsHelper.Export(listResult2, "单程私有运价", fileName3, out log);
+            NpoiRowsHelper.Export(listResult2, "单程私有运价", fileName3, out log);
 
         }
     }

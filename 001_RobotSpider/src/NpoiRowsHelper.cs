@@ -10,7 +10,7 @@ namespace RobotSpider
     /// <summary>
     /// Excel导出（NPOI）：.xls 写 Excel97-2003，其他扩展名写 Excel2007
     /// </summary>
-    public static class NopiRowsHelper
+    public static class NpoiRowsHelper
     {
         /// <summary>
         /// 导出

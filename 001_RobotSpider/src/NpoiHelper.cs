@@ -10,9 +10,9 @@ using RobotCommon;
 namespace RobotSpider
 {
     /// <summary>
-    /// 按列映射导出表格（ExportUtil 用），写文件交给 NopiRowsHelper
+    /// 按列映射导出表格（ExportUtil 用），写文件交给 NpoiRowsHelper
     /// </summary>
-    public static class NopiHelper
+    public static class NpoiHelper
     {
         /// <summary>
         /// 导出
@@ -30,7 +30,7 @@ namespace RobotSpider
             var rows = new Dictionary<int, List<Tuple<string, string>>>();
             foreach (DataGridViewRow g in dataGrid.Rows)
                 rows[g.Index] = columns.Select(c => Tuple.Create(c.Key, Value(c.Key, c.Value, g, cache))).ToList();
-            NopiRowsHelper.Export(rows, name, fileName, out log);
+            NpoiRowsHelper.Export(rows, name, fileName, out log);
         }
 
         /// <summary>
