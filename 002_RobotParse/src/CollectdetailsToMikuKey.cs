@@ -1,9 +1,9 @@
 /*
- * Plain property bags with no logic. Datum1 carries one product's listing, price, shipping, image
+ * Plain property bags with no logic. ProductDatum carries one product's listing, price, shipping, image
  * and sales-trend values, and Product extends it with iscollectid. UserProList repeats nearly the
  * same fields with numeric prices, Taglist holds per-tag totals, and MikuKeyPro groups one Product
  * with lists of UserProList, Taglist and tag names. Nothing here converts between the types or
- * checks values, so any mapping from Datum1 or Product to UserProList must copy fields by hand and
+ * checks values, so any mapping from ProductDatum or Product to UserProList must copy fields by hand and
  * parse the string prices. Unset properties keep their defaults: null for strings and lists, zero
  * for numbers.
  */
@@ -16,7 +16,7 @@ namespace RobotParse
     /// Prices and shipping cost are strings here, so arithmetic needs parsing first, and an empty
     /// or malformed string is not rejected by this type.
     /// </summary>
-    public class Datum1
+    public class ProductDatum
     {
         public string id { get; set; }
 
@@ -109,8 +109,8 @@ namespace RobotParse
     }
 
     /// <summary>
-    /// Mirrors Datum1 but types id as int and oldprice, actualprice and shippingcost as double, and
-    /// declares iscollectid itself instead of inheriting it, so it cannot be used where a Datum1 or
+    /// Mirrors ProductDatum but types id as int and oldprice, actualprice and shippingcost as double, and
+    /// declares iscollectid itself instead of inheriting it, so it cannot be used where a ProductDatum or
     /// Product is expected.
     /// </summary>
     public class UserProList
@@ -199,9 +199,9 @@ namespace RobotParse
     }
 
     /// <summary>
-    /// Adds only iscollectid to Datum1, so a Product can be passed wherever a Datum1 is expected.
+    /// Adds only iscollectid to ProductDatum, so a Product can be passed wherever a ProductDatum is expected.
     /// </summary>
-    public class Product : Datum1
+    public class Product : ProductDatum
     {
         public string iscollectid { get; set; }
     }

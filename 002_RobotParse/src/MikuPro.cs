@@ -1,5 +1,5 @@
 /*
- * Holds a paged result: a draw counter, total and filtered record counts, and Datum1 rows.
+ * Holds a paged result: a draw counter, total and filtered record counts, and ProductDatum rows.
  */
 using System.Collections.Generic;
 
@@ -9,7 +9,7 @@ namespace RobotParse
     {
         public int draw { get; set; }
         public int recordsFiltered { get; set; }
-        public List<Datum1> data { get; set; }
+        public List<ProductDatum> data { get; set; }
         public int recordsTotal { get; set; }
     }
 }
