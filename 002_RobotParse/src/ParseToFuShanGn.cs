@@ -21,7 +21,7 @@ namespace RobotParse
         private SpiderConfig _config;
         private HttpHelper _helper;
         private ConcurrentDictionary<string, AirBusan> _dicResult;
-        private ConcurrentQueue<UrlBegin> _stackUrls;
+        private ConcurrentQueue<UrlBegin> _queueUrls;
         private CancellationTokenSource _cts = new CancellationTokenSource();
         private ConcurrentDictionary<string, int> _dicRepeat;
         private TimerConfig _timer;
@@ -57,7 +57,7 @@ namespace RobotParse
             _cts = new CancellationTokenSource();
             _helper = new HttpHelper();
             _dicResult = new ConcurrentDictionary<string, AirBusan>();
-            _stackUrls = new ConcurrentQueue<UrlBegin>();
+            _queueUrls = new ConcurrentQueue<UrlBegin>();
             _dicRepeat = new ConcurrentDictionary<string, int>();
             LogUtil.LogTask(config.ConfigName + ":任务开始!");
             if (!_timer.IsStart)
@@ -104,7 +104,7 @@ namespace RobotParse
                             loopState.Stop();
                             return;
                         }
-                        _stackUrls.Enqueue(new UrlBegin { BeginDate = d, Url = u.Url, Id = Guid.NewGuid() });
+                        _queueUrls.Enqueue(new UrlBegin { BeginDate = d, Url = u.Url, Id = Guid.NewGuid() });
                     });
                 });
             });
@@ -112,7 +112,7 @@ namespace RobotParse
             {
                 try
                 {
-                    while (_stackUrls.Count > 0)
+                    while (_queueUrls.Count > 0)
                     {
                         if (!_timer.IsStart)
                         {
@@ -136,7 +136,7 @@ namespace RobotParse
                                         _cts.Cancel();
                                         return;
                                     }
-                                    if (!_stackUrls.TryDequeue(out var url)) return;
+                                    if (!_queueUrls.TryDequeue(out var url)) return;
                                     lock (_lk)
                                         UrlList(url);
                                     Thread.Sleep(new Random().Next(200, 300));
@@ -161,7 +161,7 @@ namespace RobotParse
                 if (!_timer.IsStart)
                 {
                     _cts.Cancel();
-                    _stackUrls = new ConcurrentQueue<UrlBegin>();
+                    _queueUrls = new ConcurrentQueue<UrlBegin>();
                     _dicRepeat.Clear();
                     _dicResult.Clear();
                     LogUtil.LogTask("任务已经被取消");
@@ -218,12 +218,12 @@ namespace RobotParse
                     var count = _dicRepeat[mm];
                     if (count > 1) return;
                     _dicRepeat[mm] = count + 1;
-                    _stackUrls.Enqueue(u);
+                    _queueUrls.Enqueue(u);
                 }
                 else
                 {
                     _dicRepeat.TryAdd(mm, 1);
-                    _stackUrls.Enqueue(u);
+                    _queueUrls.Enqueue(u);
                 }
                 return;
             }
@@ -308,7 +308,7 @@ namespace RobotParse
             else
             {
                 LogUtil.LogTask("【釜山国内数据】：发布成功。");
-                _stackUrls = new ConcurrentQueue<UrlBegin>();
+                _queueUrls = new ConcurrentQueue<UrlBegin>();
                 _dicRepeat.Clear();
                 _dicResult.Clear();
             }
