@@ -211,18 +211,18 @@ namespace RobotParse
             LogUtil.LogInfo($"【{u.Url}】:获取到航线数据[{allAir.Count}]个");
             if (allAir.Count == 0)
             {
-                var mm = $"{u.Url}-{u.BeginDate}";
-                if (_dicRepeat.ContainsKey(mm))
+                var repeatKey = $"{u.Url}-{u.BeginDate}";
+                if (_dicRepeat.ContainsKey(repeatKey))
                 {
                     //重试2次
-                    var count = _dicRepeat[mm];
+                    var count = _dicRepeat[repeatKey];
                     if (count > 1) return;
-                    _dicRepeat[mm] = count + 1;
+                    _dicRepeat[repeatKey] = count + 1;
                     _queueUrls.Enqueue(u);
                 }
                 else
                 {
-                    _dicRepeat.TryAdd(mm, 1);
+                    _dicRepeat.TryAdd(repeatKey, 1);
                     _queueUrls.Enqueue(u);
                 }
                 return;
@@ -269,8 +269,8 @@ namespace RobotParse
                 var unKey = airBusan.UnKey;
                 if (_dicResult.ContainsKey(unKey))
                 {
-                    var bb = _dicResult[unKey];
-                    bb.LowPrice = double.Parse(bb.LowPrice) <= double.Parse(price) ? bb.LowPrice : airBusan.LowPrice;
+                    var stored = _dicResult[unKey];
+                    stored.LowPrice = double.Parse(stored.LowPrice) <= double.Parse(price) ? stored.LowPrice : airBusan.LowPrice;
                 }
                 else
                     _dicResult.TryAdd(unKey, airBusan);
