@@ -21,7 +21,7 @@ namespace RobotParse
 {
     public class CacheMdb
     {
-        private static CacheMdb _commHelper;
+        private static CacheMdb _cacheMdb;
         /// <summary>
         /// True only when a connection string was set; Query, GetMaxUrl and Insert all return early
         /// while it is false.
@@ -69,7 +69,7 @@ namespace RobotParse
             {
                 // The single instance is created on first access, and its constructor decides the
                 // database mode for the rest of the run.
-                return _commHelper ?? (_commHelper = new CacheMdb());
+                return _cacheMdb ?? (_cacheMdb = new CacheMdb());
             }
         }
 

@@ -20,7 +20,7 @@ namespace RobotParse
     /// </summary>
     public class KkCache
     {
-        private static KkCache _commHelper;
+        private static KkCache _kkCache;
         private readonly Dictionary<string, NewBook> _dicBooks;
         private readonly bool _isCheck=false;
         private readonly string _connString;
@@ -42,7 +42,7 @@ namespace RobotParse
         /// </summary>
         public static KkCache Instance
         {
-            get { return _commHelper ?? (_commHelper = new KkCache()); }
+            get { return _kkCache ?? (_kkCache = new KkCache()); }
         }
 
 

@@ -49,7 +49,7 @@ namespace RobotParse
        /// <summary>
        /// Holds the single instance returned by Instance; it is created on first access.
        /// </summary>
-       private static ZybCache _commHelper;
+       private static ZybCache _zybCache;
        /// <summary>
        /// Exposed through DicBooks; nothing in this class adds entries to it.
        /// </summary>
@@ -97,7 +97,7 @@ namespace RobotParse
 
        public static ZybCache Instance
        {
-           get { return _commHelper ?? (_commHelper = new ZybCache()); }
+           get { return _zybCache ?? (_zybCache = new ZybCache()); }
        }
        #endregion
 
