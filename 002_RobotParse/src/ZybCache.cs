@@ -51,9 +51,9 @@ namespace RobotParse
        /// </summary>
        private static ZybCache _zybCache;
        /// <summary>
-       /// Exposed through DicBooks; nothing in this class adds entries to it.
+       /// Exposed through DicAnswers; nothing in this class adds entries to it.
        /// </summary>
-       private readonly Dictionary<string, Zybang> _dicBooks;
+       private readonly Dictionary<string, Zybang> _dicAnswers;
        /// <summary>
        /// Maps a type name from zybtype to its id; Query fills it and Insert reads it.
        /// </summary>
@@ -86,7 +86,7 @@ namespace RobotParse
                    break;
            }
             
-           _dicBooks = new Dictionary<string, Zybang>();
+           _dicAnswers = new Dictionary<string, Zybang>();
 
            _dicType = new Dictionary<string, string>();
            // Loads the type map once during construction; a later call adds only types not already
@@ -101,9 +101,9 @@ namespace RobotParse
        }
        #endregion
 
-       public Dictionary<string,Zybang> DicBooks
+       public Dictionary<string,Zybang> DicAnswers
        {
-           get { return _dicBooks; }
+           get { return _dicAnswers; }
        }
 
        /// <summary>
