@@ -65,7 +65,7 @@ namespace RobotParse
                 var iid = Normal.ParseString(dr["id"]);
                 var name = Normal.ParseString(dr["书名"]);
                 var engname = Normal.ParseString(dr["英文名称"]);
-                var Type = Normal.ParseString(dr["分类"]);
+                var typeName = Normal.ParseString(dr["分类"]);
                 var author = Normal.ParseString(dr["作者"]);
                 var pinyin = Normal.ParseString(dr["字母"]).ToUpper();
                 var desc = Normal.ParseString(dr["简介"]);
@@ -104,7 +104,7 @@ namespace RobotParse
                     Type = (int) EnumPageType.Book,
                     BookName = name,
                     BookEng = engname,
-                    BookTypeName = Type,
+                    BookTypeName = typeName,
                     BookAuthor = author,
                     BookLettersid = pinyin,
                     BookIntro = desc,
