@@ -118,9 +118,7 @@ namespace RobotParse
         {
             get
             {
-                string data = string.Format("('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}','{12}')", EscapeSql(SetOff), EscapeSql(Arrivals), EscapeSql(FlightNumber), EscapeSql(DepartureDate), EscapeSql(LowPrice), EntryTime, EscapeSql(TripType), EscapeSql(Seats),EscapeSql(AirType),EscapeSql(DepTime),EscapeSql(ArrTime),EscapeSql(UnKey),EscapeSql(PriceKrw));
-
-                return data;
+                return string.Format("('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}','{12}')", EscapeSql(SetOff), EscapeSql(Arrivals), EscapeSql(FlightNumber), EscapeSql(DepartureDate), EscapeSql(LowPrice), EntryTime, EscapeSql(TripType), EscapeSql(Seats),EscapeSql(AirType),EscapeSql(DepTime),EscapeSql(ArrTime),EscapeSql(UnKey),EscapeSql(PriceKrw));
             }
         }
 

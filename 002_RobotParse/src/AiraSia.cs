@@ -168,9 +168,7 @@ namespace RobotParse
                 {
                     // EntryTime is the only value not passed through EscapeSql; its format holds
                     // only digits, dashes, colons and a space.
-                    string data = string.Format("('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}')", EscapeSql(SetOff), EscapeSql(Arrivals), EscapeSql(FlightNumber), EscapeSql(DepartureDate), EscapeSql(LowPrice),EntryTime, EscapeSql(TripType), EscapeSql(Seats), EscapeSql(AirCompany), EscapeSql(UnKey), EscapeSql(DepTime), EscapeSql(ArrTime));
-                    
-                    return data;
+                    return string.Format("('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}')", EscapeSql(SetOff), EscapeSql(Arrivals), EscapeSql(FlightNumber), EscapeSql(DepartureDate), EscapeSql(LowPrice),EntryTime, EscapeSql(TripType), EscapeSql(Seats), EscapeSql(AirCompany), EscapeSql(UnKey), EscapeSql(DepTime), EscapeSql(ArrTime));
                 }
             }
 

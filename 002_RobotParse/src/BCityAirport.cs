@@ -46,8 +46,7 @@ namespace RobotParse
                 return lsCity;
             lsCity.AddRange(ds.Tables[0].Rows.Cast<System.Data.DataRow>().Select((row) =>
             {
-                var cityAir = new CityAirport(row);
-                return cityAir;
+                return new CityAirport(row);
             }));
             return lsCity;
         }
@@ -70,8 +69,7 @@ namespace RobotParse
             // An Id of 0 marks a new record and uses the insert statement; any other Id updates
             // that row.
             var sql = o.Id == 0 ? o.Sql : o.SqlUpdate;
-            int flag = MySQLHelper.ExecuteSql(sql, MySQLHelper.ConnectionString);
-            return flag;
+            return MySQLHelper.ExecuteSql(sql, MySQLHelper.ConnectionString);
         }
 
         /// <summary>

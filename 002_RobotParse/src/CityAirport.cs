@@ -108,12 +108,11 @@ namespace RobotParse
                 // The insert selects from dual and runs only when no row already has the same city
                 // code, airport code and state, so a duplicate adds nothing. entrytime is the
                 // local clock at the moment the property is read.
-                var sql = string.Format(@"INSERT INTO citycode (citycode,airportcode,cityname,airportname,state,entrytime)
+                return string.Format(@"INSERT INTO citycode (citycode,airportcode,cityname,airportname,state,entrytime)
                                          SELECT '{0}','{1}','{2}','{3}','{4}','{5}' FROM dual
                                   WHERE NOT EXISTS (SELECT 1 FROM citycode where citycode='{0}' AND airportcode='{1}' AND state='{4}')",
                     SqlEscape.Value(CityCode), SqlEscape.Value(AirportCode), SqlEscape.Value(CityName), SqlEscape.Value(AirportName),
                     State, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-                return sql;
             }
         }
 
@@ -123,9 +122,8 @@ namespace RobotParse
             {
                 // Only the two codes change; the names, state and entry time keep their stored
                 // values.
-                var sql = string.Format(@"Update citycode Set citycode='{0}',airportcode='{1}' where Id={2}",
+                return string.Format(@"Update citycode Set citycode='{0}',airportcode='{1}' where Id={2}",
                     SqlEscape.Value(CityCode), SqlEscape.Value(AirportCode), Id);
-                return sql;
             }
         }
     }

@@ -62,8 +62,7 @@ namespace RobotParse
             // A missing key yields a fresh empty T for reference types, whose default is null, and
             // default(T) for value types, so callers need no null check.
             if (!_hash.ContainsKey(key)) return default(T) == null ? new T() : default(T);
-            var obj = (T)_hash[key];
-            return obj;
+            return (T)_hash[key];
         }
 
         /// <summary>

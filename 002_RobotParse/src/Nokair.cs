@@ -53,11 +53,10 @@ namespace RobotParse
                 // TripType, Seats, AirType, DepTime, ArrTime, UnKey, PriceThb. This differs from
                 // the property order and must match the caller's column list. AirCompany is left
                 // out, and a null value becomes ''.
-                string sql = string.Format(@"('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}','{12}')",
+                return string.Format(@"('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}','{11}','{12}')",
                     SqlEscape.Value(SetOff), SqlEscape.Value(Arrivals), SqlEscape.Value(FlightNumber), SqlEscape.Value(DepartureDate),
                     SqlEscape.Value(LowPrice), EntryTime, SqlEscape.Value(TripType), SqlEscape.Value(Seats), SqlEscape.Value(AirType),
                     SqlEscape.Value(DepTime), SqlEscape.Value(ArrTime), SqlEscape.Value(UnKey), SqlEscape.Value(PriceThb));
-                return sql;
             }
         }
     }
