@@ -28,7 +28,7 @@ namespace Robot.Tests
         {
             var target = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.db3");
             if (!File.Exists(target))
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "001_RobotSpider", "config.db3"), target);
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "RobotSpider", "config.db3"), target);
         }
 
         public TaskPlanTests()
