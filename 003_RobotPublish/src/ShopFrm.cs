@@ -26,7 +26,7 @@ namespace RobotPublish
             this.InitializeComponent();
             // Event wiring waits for Load, so handlers are attached only after the designer has
             // set its initial values.
-            this.Load += PublishFrm_Load;
+            this.Load += ShopFrm_Load;
         }
         #endregion
 
@@ -41,7 +41,7 @@ namespace RobotPublish
         /// and listing tasks started by Start.
         /// </summary>
         private TaskPublish _publish;
-        private void PublishFrm_Load(object sender, EventArgs e)
+        private void ShopFrm_Load(object sender, EventArgs e)
         {
             // Start stays disabled until the confirmation box is ticked. The FTP fields stay off
             // until SelectWishType enables them for local upload.

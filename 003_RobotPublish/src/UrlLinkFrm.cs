@@ -76,10 +76,10 @@ namespace RobotPublish
             // When the file is missing a fresh UrlConfig is used; a file that exists but cannot be
             // read throws here, during construction.
             _config = !File.Exists(_filePath) ? new UrlConfig() : _serialize.FromBinary<UrlConfig>(File.ReadAllText(_filePath));
-            this.Load += PublishFrm_Load;
+            this.Load += UrlLinkFrm_Load;
         }
 
-        private void PublishFrm_Load(object sender, EventArgs e)
+        private void UrlLinkFrm_Load(object sender, EventArgs e)
         {
             // All three buttons start disabled; the key's TextChanged handler enables Start and
             // View once the key is not blank.
