@@ -48,18 +48,18 @@ namespace RobotPublish
             btnStart.Enabled = btnStop.Enabled = chIsOk.Checked = txtFtpServerIp.Enabled =
             txtPort.Enabled = txtFtpUserId.Enabled = txtFtpPassword.Enabled = txtFtpRemotePath.Enabled = txtImageUrl.Enabled = false;
             this.chIsTimer.CheckValueChanged += chIsTimer_CheckValueChanged;
-            this.txtUserName.TextChanged += txtSavePath_TextChanged;
-            this.txtPassword.TextChanged += txtSavePath_TextChanged;
+            this.txtUserName.TextChanged += CheckInput_Changed;
+            this.txtPassword.TextChanged += CheckInput_Changed;
             // Ticking or clearing the confirmation re-runs validation, which is how Start becomes
             // enabled.
-            this.chIsOk.CheckValueChanged += txtSavePath_TextChanged;
+            this.chIsOk.CheckValueChanged += CheckInput_Changed;
 
-            this.txtFtpServerIp.TextChanged += txtSavePath_TextChanged;
-            this.txtFtpUserId.TextChanged += txtSavePath_TextChanged;
-            this.txtFtpPassword.TextChanged += txtSavePath_TextChanged;
-            this.txtFtpRemotePath.TextChanged += txtSavePath_TextChanged;
-            this.txtImageUrl.TextChanged += txtSavePath_TextChanged;
-            this.txtPort.TextChanged += txtSavePath_TextChanged;
+            this.txtFtpServerIp.TextChanged += CheckInput_Changed;
+            this.txtFtpUserId.TextChanged += CheckInput_Changed;
+            this.txtFtpPassword.TextChanged += CheckInput_Changed;
+            this.txtFtpRemotePath.TextChanged += CheckInput_Changed;
+            this.txtImageUrl.TextChanged += CheckInput_Changed;
+            this.txtPort.TextChanged += CheckInput_Changed;
             // Switching the source changes both radio buttons, so SelectWishType runs twice per
             // switch. Both runs give the same result.
             this.rbImageNet.CheckedChanged += (a, s) => SelectWishType();
@@ -111,7 +111,7 @@ namespace RobotPublish
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void txtSavePath_TextChanged(object sender, EventArgs e)
+        private void CheckInput_Changed(object sender, EventArgs e)
         {
             // The confirmation text is rebuilt on every change, so it always names the current
             // user name.

@@ -88,7 +88,7 @@ namespace RobotPublish
             // These handlers are attached before BindFormControl so that binding the saved values
             // fires them. A saved key then enables the buttons, and a saved IsFillter enables the
             // filter inputs.
-            txtKey.TextChanged += txtSavePath_TextChanged;
+            txtKey.TextChanged += txtKey_TextChanged;
             chIsFillter.CheckValueChanged += chIsFillter_CheckValueChanged;
             rbShop.CheckedChanged += (a, s) => SelectWishType();
             rbKey.CheckedChanged += (a, s) => SelectWishType();
@@ -140,7 +140,7 @@ namespace RobotPublish
             if (rbKey.Checked) _config.UrlType = 2;
         }
 
-        private void txtSavePath_TextChanged(object sender, EventArgs e)
+        private void txtKey_TextChanged(object sender, EventArgs e)
         {
             this.btnView.Enabled = this.btnStart.Enabled = !string.IsNullOrWhiteSpace(this.txtKey.Text);
         }
