@@ -44,7 +44,7 @@ namespace RobotPublish
         private void ShopFrm_Load(object sender, EventArgs e)
         {
             // Start stays disabled until the confirmation box is ticked. The FTP fields stay off
-            // until SelectWishType enables them for local upload.
+            // until SelectImageSource enables them for local upload.
             btnStart.Enabled = btnStop.Enabled = chIsOk.Checked = txtFtpServerIp.Enabled =
             txtPort.Enabled = txtFtpUserId.Enabled = txtFtpPassword.Enabled = txtFtpRemotePath.Enabled = txtImageUrl.Enabled = false;
             this.chIsTimer.CheckValueChanged += chIsTimer_CheckValueChanged;
@@ -60,12 +60,12 @@ namespace RobotPublish
             this.txtFtpRemotePath.TextChanged += CheckInput_Changed;
             this.txtImageUrl.TextChanged += CheckInput_Changed;
             this.txtPort.TextChanged += CheckInput_Changed;
-            // Switching the source changes both radio buttons, so SelectWishType runs twice per
+            // Switching the source changes both radio buttons, so SelectImageSource runs twice per
             // switch. Both runs give the same result.
-            this.rbImageNet.CheckedChanged += (a, s) => SelectWishType();
-            this.rbImgLocal.CheckedChanged += (a, s) => SelectWishType();
+            this.rbImageNet.CheckedChanged += (a, s) => SelectImageSource();
+            this.rbImgLocal.CheckedChanged += (a, s) => SelectImageSource();
             // The record is read before binding, and the radio handlers are already attached. When
-            // BindFormControl sets the radio buttons, SelectWishType sees a non-null record and
+            // BindFormControl sets the radio buttons, SelectImageSource sees a non-null record and
             // syncs the FTP fields to it.
             _publish = PublishUtil.Instance.View(Type);
             BindFormControl(_publish);
@@ -94,7 +94,7 @@ namespace RobotPublish
         /// <summary>
         /// 选择产品产品上传类型
         /// </summary>
-        private void SelectWishType()
+        private void SelectImageSource()
         {
             // Any change of image source clears the confirmation. The user must confirm again, and
             // Start drops back to disabled.
@@ -174,7 +174,7 @@ namespace RobotPublish
         #region 控件绑定对象
         /// <summary>
         /// Each binding pushes edits into the record as they happen. The image source has no
-        /// property binding: the radio buttons are set once here, and SelectWishType keeps
+        /// property binding: the radio buttons are set once here, and SelectImageSource keeps
         /// IsLocalImage in step afterwards.
         /// </summary>
         private void BindFormControl(TaskPublish obj)

@@ -90,8 +90,8 @@ namespace RobotPublish
             // filter inputs.
             txtKey.TextChanged += txtKey_TextChanged;
             chIsFillter.CheckValueChanged += chIsFillter_CheckValueChanged;
-            rbShop.CheckedChanged += (a, s) => SelectWishType();
-            rbKey.CheckedChanged += (a, s) => SelectWishType();
+            rbShop.CheckedChanged += (a, s) => SelectUrlType();
+            rbKey.CheckedChanged += (a, s) => SelectUrlType();
 
             BindFormControl(_config);
 
@@ -131,7 +131,7 @@ namespace RobotPublish
             txtRate.Enabled = ratingDown.Enabled = ratingUp.Enabled = priceDown.Enabled = priceUp.Enabled = dtTimeUp.Enabled = dtTimeDown.Enabled = chIsFillter.Checked;
         }
 
-        private void SelectWishType()
+        private void SelectUrlType()
         {
             // Only 1 (shop) and 2 (keyword) are written. When neither option is checked, UrlType
             // keeps its previous value.
@@ -192,7 +192,7 @@ namespace RobotPublish
             txtRate.DataBindings.Add("Value", obj, "Rate", true, DataSourceUpdateMode.OnPropertyChanged);
 
             // This runs after the CheckedChanged handlers are attached, and each assignment goes
-            // through SelectWishType. For UrlType 2, rbShop becomes false and changes nothing,
+            // through SelectUrlType. For UrlType 2, rbShop becomes false and changes nothing,
             // then rbKey becomes true and sets 2 again.
             rbShop.Checked = obj.UrlType == 1;
             rbKey.Checked = obj.UrlType == 2;
