@@ -4,7 +4,7 @@
  * are attached and the controls are bound to that config, so every edit is written into it at
  * once. Start saves the config, switches to the log tab and hands the config to
  * UrlLinkHelper.Instance.Publish. View passes the same config to ViewUrlCount. Start, View and
- * Stop toggle button states and the shared Interrupted flag on the helper.
+ * Stop toggle button states and the shared IsRunning flag on the helper.
  */
 using System;
 using System.ComponentModel;
@@ -106,7 +106,7 @@ namespace RobotPublish
             btnStart.Enabled = btnOpen.Enabled = true;
             // Start sets this flag to true and Stop sets it back to false; the helper reads it
             // while the task runs.
-            UrlLinkHelper.Instance.Interrupted = false;
+            UrlLinkHelper.Instance.IsRunning = false;
         }
 
         private void btnOpen_Click(object sender, EventArgs e)
@@ -151,7 +151,7 @@ namespace RobotPublish
             richLog.Text = "";
             btnStart.Enabled = btnOpen.Enabled = false;
             btnStop.Enabled = true;
-            UrlLinkHelper.Instance.Interrupted = true;
+            UrlLinkHelper.Instance.IsRunning = true;
             try
             {
                 // Saving before the task starts means the settings used for the run are the ones
@@ -169,7 +169,7 @@ namespace RobotPublish
             {
                 richLog.Text = ex.Message;
                 btnOpen.Enabled = btnStart.Enabled = true;
-                btnStop.Enabled = UrlLinkHelper.Instance.Interrupted = false;
+                btnStop.Enabled = UrlLinkHelper.Instance.IsRunning = false;
             }
         }
 

@@ -1,6 +1,6 @@
 /*
  * 获取链接：按店铺（UrlType 1）或关键词（UrlType 2）逐页读取市场产品，按条件筛选，
- * 取够 MaxUrlCount 条或任务停止（Interrupted 置 false）为止，链接写入 databs\url.txt。
+ * 取够 MaxUrlCount 条或任务停止（IsRunning 置 false）为止，链接写入 databs\url.txt。
  */
 using System;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ namespace RobotPublish
         public static UrlLinkHelper Instance { get; } = new UrlLinkHelper();
 
         /// <summary>true 表示继续运行，任务停止时置为 false</summary>
-        public bool Interrupted { get; set; }
+        public bool IsRunning { get; set; }
 
         private static string FeedPath(UrlConfig config, int offset)
         {
@@ -34,7 +34,7 @@ namespace RobotPublish
             {
                 var http = new HttpHelper();
                 var links = new List<string>();
-                for (int offset = 0, page = 1; Interrupted && links.Count < config.MaxUrlCount; page++)
+                for (int offset = 0, page = 1; IsRunning && links.Count < config.MaxUrlCount; page++)
                 {
                     var feed = ShopHelper.Get<WishLink>(http, FeedPath(config, offset), null).data;
                     foreach (var product in feed.results)

@@ -121,7 +121,7 @@ namespace Robot.Tests
         }
 
         [Fact]
-        public void LinkGathering_StopsWhenInterruptedIsSetFalse()
+        public void LinkGathering_StopsWhenIsRunningIsSetFalse()
         {
             var config = new UrlConfig { FillterKey = "shirt", UrlType = 2, MaxUrlCount = 10 };
             var links = RunUrlLinkFrm(config, frm => // 停止, on the settings tab, after the first page
