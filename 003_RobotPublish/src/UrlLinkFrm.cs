@@ -3,7 +3,7 @@
  * constructor loads a saved UrlConfig, or starts a new one if none is saved. On Load the handlers
  * are attached and the controls are bound to that config, so every edit is written into it at
  * once. Start saves the config, switches to the log tab and hands the config to
- * UrlLinkHelper.Instance.Publish. View passes the same config to ViewUrlCount. Start, View and
+ * UrlLinkHelper.Instance.GetLinks. View passes the same config to ViewUrlCount. Start, View and
  * Stop toggle button states and the shared IsRunning flag on the helper.
  */
 using System;
@@ -160,7 +160,7 @@ namespace RobotPublish
                 File.WriteAllText(_filePath, _serialize.ToBinary<UrlConfig>(_config));
 
                 var log = new LogHelper(richLog);
-                var run = Task.Factory.StartNew(() => UrlLinkHelper.Instance.Publish(_config, this.btnStart, log));
+                var run = Task.Factory.StartNew(() => UrlLinkHelper.Instance.GetLinks(_config, this.btnStart, log));
                 // The continuation runs off the UI thread, so it marshals through Invoke before
                 // touching buttons; Start is not re-enabled here.
                 run.ContinueWith(t => Invoke(new MethodInvoker(() => { btnOpen.Enabled = true; btnStop.Enabled = false; })));

@@ -28,7 +28,7 @@ namespace RobotPublish
             if (control.InvokeRequired) control.Invoke(action); else action();
         }
 
-        public void Publish(UrlConfig config, ButtonX button, LogHelper log)
+        public void GetLinks(UrlConfig config, ButtonX button, LogHelper log)
         {
             try
             {
