@@ -1,8 +1,8 @@
 /*
  * Maps two JSON replies onto plain classes for Newtonsoft.Json to fill. The search reply is rooted
  * at WishLink, whose Data holds paging counters, a MerchantInfo and a list of Result items. The
- * merchant product list is rooted at WishPrice, whose Data1 holds Result1 products, and each
- * product lists its Variation1 entries. Every class is only private backing fields behind get/set
+ * merchant product list is rooted at WishPrice, whose MerchantProductData holds MerchantProduct items, and each
+ * product lists its MerchantVariation entries. Every class is only private backing fields behind get/set
  * properties whose snake_case names are the JSON keys. A key the reply lacks keeps the field's
  * default: null for strings, objects and lists, 0 for numbers, false for bools. Callers
  * deserialize a whole reply into one of the two roots and walk down from there.
@@ -588,7 +588,7 @@ namespace RobotPublish
 
         private int codeField;
 
-        private Data1 dataField;
+        private MerchantProductData dataField;
 
         public string msg
         {
@@ -602,7 +602,7 @@ namespace RobotPublish
             set { this.codeField = value; }
         }
 
-        public Data1 data
+        public MerchantProductData data
         {
             get { return this.dataField; }
             set { this.dataField = value; }
@@ -615,7 +615,7 @@ namespace RobotPublish
     /// strings, so this feed_ended cannot be tested like the bool in Data and must be compared as
     /// text. num_results and next_offset are ints that read 0 when absent.
     /// </summary>
-    public class Data1
+    public class MerchantProductData
     {
         private string hasWarningsField;
 
@@ -626,9 +626,9 @@ namespace RobotPublish
         private string productBasedCountField;
 
         /// <summary>
-        /// Null when the key is absent; each element is a Result1 carrying its own variations list.
+        /// Null when the key is absent; each element is a MerchantProduct carrying its own variations list.
         /// </summary>
-        private System.Collections.Generic.List<Result1> resultsField;
+        private System.Collections.Generic.List<MerchantProduct> resultsField;
 
         private string feedEndedField;
 
@@ -658,7 +658,7 @@ namespace RobotPublish
             set { this.productBasedCountField = value; }
         }
 
-        public System.Collections.Generic.List<Result1> results
+        public System.Collections.Generic.List<MerchantProduct> results
         {
             get { return this.resultsField; }
             set { this.resultsField = value; }
@@ -677,7 +677,7 @@ namespace RobotPublish
     /// is_carseat, is_harness and the warning ids are objects that accept any token; wishes and
     /// review_status are ints that read 0 when absent.
     /// </summary>
-    public class Result1
+    public class MerchantProduct
     {
         private object isWeaponField;
 
@@ -744,10 +744,10 @@ namespace RobotPublish
         private object isCarseatField;
 
         /// <summary>
-        /// Null when absent; each Variation1 carries its own price, cost, shipping and stock, so
+        /// Null when absent; each MerchantVariation carries its own price, cost, shipping and stock, so
         /// product-level totals must be summed from this list.
         /// </summary>
-        private System.Collections.Generic.List<Variation1> variationsField;
+        private System.Collections.Generic.List<MerchantVariation> variationsField;
 
         private object isHarnessField;
 
@@ -893,7 +893,7 @@ namespace RobotPublish
             set { this.isCarseatField = value; }
         }
 
-        public System.Collections.Generic.List<Variation1> variations
+        public System.Collections.Generic.List<MerchantVariation> variations
         {
             get { return this.variationsField; }
             set { this.variationsField = value; }
@@ -919,12 +919,12 @@ namespace RobotPublish
     }
 
     /// <summary>
-    /// One variant of a Result1 product. Prices and shipping are doubles and stock figures are
+    /// One variant of a MerchantProduct. Prices and shipping are doubles and stock figures are
     /// ints, so a missing key reads as 0.0 or 0, the same as a real zero. For example
     /// merchant_price 9.99 plus merchant_shipping 2.5 gives a double near 12.49 that may carry
     /// binary rounding, so round before display or equality tests.
     /// </summary>
-    public class Variation1
+    public class MerchantVariation
     {
         private string skuField;
 

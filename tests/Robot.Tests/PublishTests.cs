@@ -72,11 +72,11 @@ namespace Robot.Tests
         }
 
         /// <summary>The merchant's listings as the marketplace reports them.</summary>
-        static List<Result1> Listings(string user)
+        static List<MerchantProduct> Listings(string user)
         {
             var http = new HttpHelper();
             var login = http.GetHtml(new HttpItem { URL = Market + "/api/merchant/login", Method = "POST", ContentType = "application/x-www-form-urlencoded", Postdata = "username=" + user + "&password=123456" });
-            var all = new List<Result1>();
+            var all = new List<MerchantProduct>();
             for (var start = 0; ;)
             {
                 var data = JsonConvert.DeserializeObject<WishPrice>(http.GetHtml(new HttpItem { URL = Market + "/api/merchant/products?start=" + start, Cookie = login.Cookie }).Html).data;
