@@ -67,43 +67,30 @@ namespace RobotSpider
                 return list;
 
             var dataTable = ds.Tables[0];
-            // Each Select wraps the previous result as g, so a value added n steps back is reached
-            // through n g's. Config, added first, sits nine levels down under the last step.
             list.AddRange(
-                dataTable.Rows.Cast<DataRow>()
-                    .Select(row => new {row, Config = row["Config"].ParseString()})
-                    .Select(g => new {g, State = g.row["State"].ParseInt()})
-                    .Select(g => new {g, GuidId = g.g.row["GuidId"].ParseString()})
-                    .Select(g => new {g, IsShow = g.g.g.row["IsShow"].ParseInt()})
-                    .Select(g => new {g, IsCopy = g.g.g.g.row["IsCopy"].ParseInt()})
-                    .Select(g => new {g, Id = g.g.g.g.g.row["Id"].ParseInt()})
-                    .Select(g => new {g, Type = g.g.g.g.g.g.row["Type"].ParseInt()})
-                    .Select(g => new {g, ParentId = g.g.g.g.g.g.g.row["ParentId"].ParseInt()})
-                    .Select(g => new {g, Name = g.g.g.g.g.g.g.g.row["Name"].ParseString()})
-                    .Select(g => new TaskPlan
-                        {
-                            Id =
-                                g.g.g.g.Id,
-                            Config =
-                                g.g.g.g.g.g.g.g.g.Config,
-                            State =
-                                g.g.g.g.g.g.g.g.State,
-                            GuidId =
-                                g.g.g.g.g.g.g.GuidId,
-                            IsShow =
-                                g.g.g.g.g.g.IsShow,
-                            IsCopy =
-                                g.g.g.g.g.IsCopy,
-                            Type =
-                                g.g.g.Type,
-                            ParentId =
-                                g.g.ParentId,
-                            Name =
-                                g.Name,
-                            Task =
-                                this._serialize.FromBinary<SpiderConfig>(
-                                    g.g.g.g.g.g.g.g.g.Config)
-                        }));
+                from row in dataTable.Rows.Cast<DataRow>()
+                let config = row["Config"].ParseString()
+                let state = row["State"].ParseInt()
+                let guidId = row["GuidId"].ParseString()
+                let isShow = row["IsShow"].ParseInt()
+                let isCopy = row["IsCopy"].ParseInt()
+                let id = row["Id"].ParseInt()
+                let type = row["Type"].ParseInt()
+                let parentId = row["ParentId"].ParseInt()
+                let name = row["Name"].ParseString()
+                select new TaskPlan
+                {
+                    Id = id,
+                    Config = config,
+                    State = state,
+                    GuidId = guidId,
+                    IsShow = isShow,
+                    IsCopy = isCopy,
+                    Type = type,
+                    ParentId = parentId,
+                    Name = name,
+                    Task = this._serialize.FromBinary<SpiderConfig>(config)
+                });
             return list;
         }
 
