@@ -134,17 +134,17 @@ namespace RobotSpider
 
         public void SetMdiForm(string caption, Type formType, Form form = null)
         {
-            bool flag = false;
+            bool tabOpen = false;
             // Tabs are matched by Name against the caption, so a second click on the same menu
             // selects the open tab instead of adding another.
             foreach (SuperTabItem item in NavTabControl.Tabs)
             {
                 if (item.Name != caption) continue;
                 NavTabControl.SelectedTab = item;
-                flag = true;
+                tabOpen = true;
                 break;
             }
-            if (flag) return;
+            if (tabOpen) return;
             form = form ?? Activator.CreateInstance(formType) as Form;
             var superTab = NavTabControl.CreateTab(caption);
             superTab.Name = caption;
