@@ -187,14 +187,16 @@ namespace RobotParse
                 // Chapters keep page order. Uri(base, relative) turns relative hrefs into absolute
                 // ones and leaves absolute hrefs as they are, and each chapter starts with an
                 // empty PhotoUrlList.
-                lst.AddRange(matches.Cast<Match>().Select(match => new { m = match, url = match.Groups["url"].Value.Trim() }).Select(a => new { a, zj = a.m.Groups["zj"].Value.Trim() })
-                    .Select(bcn => new BookJie
+                lst.AddRange(from match in matches.Cast<Match>()
+                    let url = match.Groups["url"].Value.Trim()
+                    let zj = match.Groups["zj"].Value.Trim()
+                    select new BookJie
                     {
-                        Url = new Uri(uri1, bcn.a.url).ToString(),
-                        JieName = bcn.zj,
+                        Url = new Uri(uri1, url).ToString(),
+                        JieName = zj,
                         
                         PhotoUrlList = new List<Tuple<string, string, string>>()
-                    }));
+                    });
                 JieList = lst;
 
             }
@@ -236,13 +238,15 @@ namespace RobotParse
                 var matches = Regex.Matches(html, @"<a\s*title=""(.*?)""\s*href=""(?<url>.*?\.shtml)""\s*.*?>(?<zj>.*?)</a>");
                 List<BookJie> lst = new List<BookJie>();
                 var uri = new Uri(urlFir);
-                lst.AddRange(matches.Cast<Match>().Select(match => new { m = match, url = match.Groups["url"].Value.Trim() }).Select(a => new { a, zj = a.m.Groups["zj"].Value.Trim() })
-                    .Select(bcl => new BookJie
+                lst.AddRange(from match in matches.Cast<Match>()
+                    let url = match.Groups["url"].Value.Trim()
+                    let zj = match.Groups["zj"].Value.Trim()
+                    select new BookJie
                     {
-                        Url = new Uri(uri, bcl.a.url).ToString(),
-                        JieName = bcl.zj,
+                        Url = new Uri(uri, url).ToString(),
+                        JieName = zj,
                         PhotoUrlList = new List<Tuple<string, string, string>>()
-                    }));
+                    });
                 JieList = lst;
                 Type = 1;
             }
