@@ -248,12 +248,12 @@ namespace RobotSpider
         {
             foreach (TreeListNode n in node.Nodes)
             {
-                var v = n.Tag as SysUser;
+                var sysUser = n.Tag as SysUser;
                 // A child without a SysUser Tag ends the walk of this level, skipping its
                 // remaining siblings.
-                if (v == null) return;
+                if (sysUser == null) return;
 
-                n.Checked = _listSeletedUser.Exists(t => t.Item1 == v.UserName.ToString());
+                n.Checked = _listSeletedUser.Exists(t => t.Item1 == sysUser.UserName.ToString());
                 // Checked users push their state upward so the root shows Checked or
                 // Indeterminate.
                 if (n.Checked) SetCheckedParentNodes(n, n.CheckState);
@@ -291,20 +291,20 @@ namespace RobotSpider
         /// <param name="node"></param>
         private void AddRemoveSelectedUserNodes(TreeListNode node)
         {
-            var v = node.Tag as SysUser;
-            if (v == null) return;
-            var userName = v.UserName;
+            var sysUser = node.Tag as SysUser;
+            if (sysUser == null) return;
+            var userName = sysUser.UserName;
 
             if (!node.Checked)
             {
                 // Items were added with the user name as key, so removal by key finds them.
-                listUser.Items.RemoveByKey(v.UserName);
+                listUser.Items.RemoveByKey(sysUser.UserName);
                 // Only a user who was previously chosen is queued for deletion, so repeated
                 // unchecks don't add duplicates.
-                if (_listSeletedUser.Exists(r => r.Item1 == v.UserName.ToString()))
-                    _listDelUser.Add(Tuple.Create(v.UserName, v.UserName));
+                if (_listSeletedUser.Exists(r => r.Item1 == sysUser.UserName.ToString()))
+                    _listDelUser.Add(Tuple.Create(sysUser.UserName, sysUser.UserName));
 
-                _listSeletedUser.Remove(Tuple.Create(v.UserName, v.UserName));
+                _listSeletedUser.Remove(Tuple.Create(sysUser.UserName, sysUser.UserName));
                 listUser_DisplayMemberChanged();
             }
             else
@@ -313,13 +313,13 @@ namespace RobotSpider
                 // queued deletion is cancelled.
                 if (listUser.Items.Cast<ListViewItem>().Any(r => r.Text.Equals(userName)))
                 {
-                    _listDelUser.Remove(Tuple.Create(v.UserName, v.UserName));
+                    _listDelUser.Remove(Tuple.Create(sysUser.UserName, sysUser.UserName));
                     listUser_DisplayMemberChanged();
                     return;
                 }
                 listUser.Items.Add(userName, userName, 0);
-                _listDelUser.Remove(Tuple.Create(v.UserName, v.UserName));
-                _listSeletedUser.Add(Tuple.Create(v.UserName, v.UserName));
+                _listDelUser.Remove(Tuple.Create(sysUser.UserName, sysUser.UserName));
+                _listSeletedUser.Add(Tuple.Create(sysUser.UserName, sysUser.UserName));
                 listUser_DisplayMemberChanged();
             }
 
