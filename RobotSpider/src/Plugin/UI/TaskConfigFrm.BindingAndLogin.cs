@@ -93,10 +93,10 @@ namespace RobotSpider.Plugin.UI
             // falls to rbWish1, so exactly one option always ends up checked.
             switch (obj.WishType)
             {
-                case 2:
+                case (int)EnumWishType.EnormousWishList:
                     rbWish2.Checked = true;
                     break;
-                case 3:
+                case (int)EnumWishType.BrushWishList:
                     rbWish3.Checked = true;
                     break;
                 default:
@@ -261,12 +261,12 @@ namespace RobotSpider.Plugin.UI
         {
             if (webBrowser1.Document == null) return;
             string cks;
-            var v = txtCheckCode.Text.Trim();
+            var checkCode = txtCheckCode.Text.Trim();
             var account = txtMkAccunt.Text.Trim();
-            var ps = txtMkPassword.Text.Trim();
+            var password = txtMkPassword.Text.Trim();
             // Sends the stored page cookie, the typed captcha code, the account and the password,
             // and gets the resulting cookie string back through cks.
-            Publish.Instance.Cookie(_cookier, v, account, ps, out cks);
+            Publish.Instance.Cookie(_cookier, checkCode, account, password, out cks);
             // A null, empty or whitespace-only result counts as a failed login.
             lbInfo.Text = string.IsNullOrWhiteSpace(cks) ? "登录失败" : "登录成功";
             // The box is overwritten even on failure, and through its binding the Cookies property
